@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+
+namespace Driver.Message
+{
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    public struct MessageUploadDataCustomXpRequest
+    {
+        public byte ComandType;
+        public byte Frequence;
+        public byte TypeDatas;
+    }
+}

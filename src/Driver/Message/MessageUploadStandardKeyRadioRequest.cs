@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+
+
+namespace Driver.Message
+{
+    [StructLayout(LayoutKind.Sequential, Pack = 1)]
+    public struct MessageUploadStandardKeyRadioRequest
+    {
+        public byte ComandType;
+        public byte Frequence;
+        public byte CustomStandard;
+    }
+}

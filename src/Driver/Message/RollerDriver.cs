@@ -1,0 +1,792 @@
+using System;
+using FTD2XX_NET;
+using Driver.IO;
+using Driver.Converter;
+using Driver.Data;
+
+namespace Driver.Message
+{
+    public class RollerDriver
+    {
+
+        public static RollerMessageWithCodeError ExitFromBootloader(UInt32 UsbPort, MessageUnLinkConsolleRequest request)
+        {
+            request.ComandType = 211;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUnLinkConsolleResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError ReadFirmwareVersion(UInt32 UsbPort, MessageReadFirmwareVersionRequest request)
+        {
+            request.ComandType = 208;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageReadFirmwareVersionResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError WriteFirmwareVersion(UInt32 UsbPort, MessageWriteFirmwareVersionRequest request)
+        {
+            request.ComandType = 209;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageWriteFirmwareVersionResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
+
+            return (errorMessage);
+        }
+
+
+        public static RollerMessageWithCodeError WriteFirmware(UInt32 UsbPort, MessageWriteFirmwareRequest request)
+        {
+            request.ComandType = 210;
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageWriteFirmwareResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError CheckConsolle(UInt32 UsbPort, MessageLinkToConsolleRequest request)
+        {
+            request.ComandType = 0xef;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageLinkToConsolleResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+
+        public static RollerMessageWithCodeError UnLinkDevice(UInt32 UsbPort, MessageUnLinkDeviceRequest request)
+        {
+            request.ComandType = 0x16;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUnLinkDeviceResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberLayerRequest request)
+        {
+            request.ComandType = 0xee;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberLayerResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberNoLayerRequest request)
+        {
+            request.ComandType = 0xee;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberNoLayerResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberNoLayerCounterRequest request)
+        {
+            request.ComandType = 0xee;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberNoLayerCounterResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataTx(UInt32 UsbPort, MessageDownloadDataStandardTxRequest request)
+        {
+            request.ComandType = 0x08;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardTxResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataTx(UInt32 UsbPort, MessageDownloadDataCustomTxRequest request)
+        {
+            request.ComandType = 0x09;
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomTxResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataTxSingleLayer(UInt32 UsbPort, MessageUploadDataStandardTxRequest request)
+        {
+            request.ComandType = 0x02;
+            request.TypeDatas = 1;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardTxSingleLayerResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataTxSingleLayer(UInt32 UsbPort, MessageUploadDataCustomTxRequest request)
+        {
+            request.ComandType = 0x02;
+            request.TypeDatas = 2;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomTxSingleLayerResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataTxAllLayer(UInt32 UsbPort, MessageUploadDataStandardTxRequest request)
+        {
+            request.ComandType = 0x02;
+            request.TypeDatas = 1;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardTxAllLayerResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataTxAllLayer(UInt32 UsbPort, MessageUploadDataCustomTxRequest request)
+        {
+            request.ComandType = 0x02;
+            request.TypeDatas = 2;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomTxAllLayerResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataCard(UInt32 UsbPort, MessageDownloadDataStandardCardRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardCardResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataCard(UInt32 UsbPort, MessageDownloadDataCustomCardRequest request)
+        {
+            request.ComandType = 0x0c;
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomCardResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataCard(UInt32 UsbPort, MessageUploadDataStandardCardRequest request)
+        {
+            request.ComandType = 0x0a;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardCardResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataCard(UInt32 UsbPort, MessageUploadDataCustomCardRequest request)
+        {
+            request.ComandType = 0x0a;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomCardResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataStandardRxRequest request)
+        {
+            request.ComandType = 0x06;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardRxResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataCustomRxRequest request)
+        {
+            request.ComandType = 0x07;
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomRxResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataRxFromXpTxRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataRxFromXpTxResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataRx(UInt32 UsbPort, MessageUploadDataStandardRxRequest request)
+        {
+            request.ComandType = 0x03;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardRxResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataRx(UInt32 UsbPort, MessageUploadDataCustomRxRequest request)
+        {
+            request.ComandType = 0x03;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomRxResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataStandardXpRequest request)
+        {
+            request.ComandType = 0x04;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardXpResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataCustomXpRequest request)
+        {
+            request.ComandType = 0x05;
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomXpResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataXpFromCardRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataXpFromCardResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataXp(UInt32 UsbPort, MessageUploadDataStandardXpRequest request)
+        {
+            request.ComandType = 0x01;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardXpResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadDataXp(UInt32 UsbPort, MessageUploadDataCustomXpRequest request)
+        {
+            request.ComandType = 0x01;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomXpResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadStandardKeyRadioRequest request)
+        {
+            request.ComandType = 0x21;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadStandardKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadCustomKeyRadioRequest request)
+        {
+            request.ComandType = 0x22;
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadCustomKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadDataStandardKeyRadioRequest request)
+        {
+            request.ComandType = 0x23;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadDataCustomKeyRadioRequest request)
+        {
+            request.ComandType = 0x23;
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadKeyRadio(UInt32 UsbPort, MessageUploadStandardKeyRadioRequest request)
+        {
+            request.ComandType = 0x20;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadStandardKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageUploadKeyRadio(UInt32 UsbPort, MessageUploadCustomKeyRadioRequest request)
+        {
+            request.ComandType = 0x20;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadCustomKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageCheckRangeKeyRadio(UInt32 UsbPort, MessageCheckRangeKeyRadioRequest request)
+        {
+            request.ComandType = 0x2A;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCheckRangeKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageCancelSerialNumber(UInt32 UsbPort, MessageCancelSerialNumberFromRxXpRequest request)
+        {
+            request.ComandType = 0x10;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCancelSerialNumberFromRxXpResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFindRxXpDataFromEePositionRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFindRxXpDataFromSerialNumberRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFindRxXpDataFromNameRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFirstRecordInMemoryRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageRecordsInMemory(UInt32 UsbPort, MessageRecordsInMemoryRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageRecordsInMemoryResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFindKeyRadioFromUserIdRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFindKeyRadioFromPasswordRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFindKeyRadioFromNameRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFirstRecordInMemoryRequest request)
+        {
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        public static RollerMessageWithCodeError MessageCancelUser(UInt32 UsbPort, MessageCancelUserFromKeyRadioRequest request)
+        {
+            request.ComandType = 0x10;
+
+            RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
+            RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCancelUserFromKeyRadioResponce());
+
+            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
+
+            return (errorMessage);
+        }
+
+        private static RollerMessageWithCodeError ManageSerialData(UInt32 UsbPort, RollerMessage request, RollerMessage responce, bool ToConsolle)
+        {
+            RollerMessageWithCodeError errorMessage;
+            errorMessage = default(RollerMessageWithCodeError);
+
+            if (UsbPort != UInt32.MaxValue)
+            {
+                FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
+                FTDI myFtdi = GetMyFtdi(UsbPort, (request.Data.GetType()).ToString());
+
+                if (myFtdi != null)
+                {
+                    try
+                    {
+                        if (myFtdi.IsOpen)
+                        {
+                            UInt32 ftBytesWriten = 0;
+
+                            byte[] DataBytes = RollerMessageDatas.AnyMessageToByteArray(request.Data);
+                            byte[] SerialMessage = RollerMessage.ToByte(request, DataBytes); ;
+
+                            //Invio
+                            ftStatus = myFtdi.Write(SerialMessage, SerialMessage.Length, ref ftBytesWriten);
+
+                            UInt32 Buffer = 0;
+                            int timeout = 0;
+                            int rewriteRepeat = 0;
+                            int validateRepeat = 0;
+                            bool resendMessage = false;
+                            bool timeoutExceded = false;
+
+                            while (true)
+                            {
+                                if (ToConsolle)
+                                {
+                                    System.Threading.Thread.Sleep(50);
+                                }
+                                else
+                                {
+                                    System.Threading.Thread.Sleep(100);
+                                }
+
+                                //Attendo disponibilità di dati in ingresso
+                                ftStatus = myFtdi.GetRxBytesAvailable(ref Buffer);
+                                //Verifica se ci sono dati disponibili
+                                if (Buffer > 0)
+                                {
+                                    if (ToConsolle)
+                                    {
+                                        System.Threading.Thread.Sleep(10);
+                                    }
+                                    else
+                                    {
+                                        System.Threading.Thread.Sleep(400);
+                                    }
+
+                                    //Richiedo nuovamente la disponibilità di dati per attendere il tempo necessario per la ricezione di tutti i byte...
+                                    ftStatus = myFtdi.GetRxBytesAvailable(ref Buffer);
+
+                                    //Array di ingresso
+                                    byte[] rxBuffer = new byte[Buffer];
+                                    UInt32 ftBytesRead = 0;
+
+                                    //leggo il messaggio di risposta
+                                    ftStatus = myFtdi.Read(rxBuffer, Buffer, ref ftBytesRead);
+
+
+                                    //se ho almeno un byte in ingresso aanalizzo la risposta
+                                    if (ftBytesRead > 0)
+                                    {
+                                        //Valido il messaggio di responce
+                                        //Nel caso in cui siano presenti degli errori nel messaggio questi vengono ritornati
+                                        //nella struttura errorMessage
+
+                                        errorMessage = RollerMessageDatas.ValidateResponce(responce, rxBuffer);
+
+                                        if (errorMessage.error != 0)
+                                        {
+                                            validateRepeat++;
+                                            resendMessage = false;
+                                        }
+                                        else
+                                        {
+                                            return (errorMessage);
+                                        }
+
+                                        if (validateRepeat > 3)
+                                        {
+                                            validateRepeat = 0;
+                                            return (errorMessage);
+                                        }
+                                    }
+                                }
+                                else
+                                {
+                                    timeout++;
+                                    timeoutExceded = false;
+                                }
+
+                                //Se ho avuto un errore di trasmissione...
+                                if ((validateRepeat > 0) && (!resendMessage))
+                                {
+                                    Buffer = 0;
+                                    timeout = 0;
+
+                                    System.Threading.Thread.Sleep(100);
+
+                                    ftBytesWriten = 0;
+                                    ftStatus = myFtdi.Write(SerialMessage, SerialMessage.Length, ref ftBytesWriten);
+                                    resendMessage = true;
+                                }
+                                //Se ho avuto un timeout di trasmissione...
+                                if ((timeout > 100) && (validateRepeat == 0) && (!timeoutExceded))
+                                {
+                                    rewriteRepeat++;
+                                    timeout = 0;
+                                    Buffer = 0;
+
+                                    System.Threading.Thread.Sleep(100);
+
+                                    ftBytesWriten = 0;
+                                    ftStatus = myFtdi.Write(SerialMessage, SerialMessage.Length, ref ftBytesWriten);
+
+                                    timeoutExceded = true;
+                                }
+
+                                if (rewriteRepeat == 3)
+                                {
+                                    errorMessage.error = 254;
+
+                                    return (errorMessage);
+                                }
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        //Chiusura... clacson!!!
+                        myFtdi.Close();
+                    }
+                }
+
+                errorMessage.error = 253;
+
+                return (errorMessage);
+            }
+            else
+            {
+                errorMessage.error = 252;
+
+                return (errorMessage);
+            }
+        }
+
+        private static FTDI GetMyFtdi(UInt32 UsbPort, string TipoMessaggio)
+        {
+            try
+            {
+                FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
+
+                FTDI myFtdi = new FTDI();
+
+                ftStatus = myFtdi.OpenByLocation(UsbPort);
+
+                if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
+
+                ftStatus = myFtdi.SetBaudRate(Convert.ToUInt32(76800));
+
+                if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
+
+                ftStatus = myFtdi.SetDataCharacteristics(8, 0, 0);
+
+                if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
+
+                ftStatus = myFtdi.SetTimeouts(100, 0);
+
+                if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
+
+                return (myFtdi);
+            }
+            catch (System.Exception excep)
+            {
+
+                SegnalazioneErrore("Exception: " + excep.Message + " - Tipo Messaggio: " + TipoMessaggio);
+
+                return (null);
+            }
+        }
+
+        public static UInt32 GetMyFtdiSerialUsbPort(uint UsbPort, string DeviceDescription)
+        {
+            UInt32 numDevs = 0;
+            FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
+            FTDI myFtdi = new FTDI();
+
+            ftStatus = myFtdi.GetNumberOfDevices(ref numDevs);
+            if (ftStatus == FTDI.FT_STATUS.FT_OK)
+            {
+                FTDI.FT_DEVICE_INFO_NODE[] devInfo = new FTDI.FT_DEVICE_INFO_NODE[numDevs];
+                ftStatus = myFtdi.GetDeviceList(devInfo);
+                if (ftStatus == FTDI.FT_STATUS.FT_OK)
+                {
+                    for (uint device = 0; device < numDevs; device++)
+                    {
+                        if (devInfo[device].Description.ToString() == DeviceDescription)
+                        {
+                            return devInfo[device].LocId;
+                        }
+                    }
+                }
+            }
+
+            return UInt32.MaxValue;
+        }
+
+        internal static void SegnalazioneErrore(string _source)
+        {
+            string fileName = AppDomain.CurrentDomain.BaseDirectory + "\\log\\driver.txt";
+            System.IO.StreamWriter file;
+
+            if (!System.IO.File.Exists(fileName))
+            {
+                file = System.IO.File.CreateText(fileName);
+            }
+            else
+            {
+                file = System.IO.File.AppendText(fileName);
+            }
+
+            using (file)
+            {
+                file.WriteLine(" ");
+                file.WriteLine(System.DateTime.Now.ToLongDateString() + " - " + System.DateTime.Now.ToLongTimeString());
+                file.WriteLine(_source);
+                file.WriteLine(" ");
+            }
+
+
+        }
+
+    }
+}
