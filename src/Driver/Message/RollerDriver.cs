@@ -1,8 +1,5 @@
 using System;
 using FTD2XX_NET;
-using Driver.IO;
-using Driver.Converter;
-using Driver.Data;
 
 namespace Driver.Message
 {
