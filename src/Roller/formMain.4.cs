@@ -108,7 +108,7 @@ namespace Roller
                                                         formMain.ds.dtRx.Rows.Remove(_rows[0]);
                                                         // rimuovo da eearray virtuale
                                                         for(int i = 0; i<ds.Tables.Count; i++)
-                                                            if(ds.Tables[i].TableName.StartsWith("dtEERx_" + _id))
+                                                            if(ds.Tables[i].TableName == "dtEERx_" + _id)
                                                                 ds.Tables.RemoveAt(i);
                                                     }
                                                 }
@@ -125,7 +125,7 @@ namespace Roller
                                                     {
                                                         formMain.ds.dtTastiera.Rows.Remove(_rows[0]);
                                                         for(int i = 0; i<ds.Tables.Count; i++)
-                                                            if(ds.Tables[i].TableName.StartsWith("dtFlagUtentiTastiera_" + _id))
+                                                            if(ds.Tables[i].TableName == "dtFlagUtentiTastiera_" + _id)
                                                                 ds.Tables.RemoveAt(i);
                                                     }
                                                 }                                                

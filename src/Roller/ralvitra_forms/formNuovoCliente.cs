@@ -244,8 +244,11 @@ namespace Roller.ralvitra_forms
 					this.cdfTextBox.Text = chk[0]["cdf"].ToString();
 
 					//VirtualKeyboard ----------------------------------------
-					this.passwordDigitNumericUpDown.Value = System.Convert.ToDecimal(chk[0]["password"]);
-					this.nomeBreveTextBox.Text = chk[0]["nomebreve"].ToString();				
+					if (this._type == "clienti")
+					{
+						this.passwordDigitNumericUpDown.Value = System.Convert.ToDecimal(chk[0]["password"]);
+						this.nomeBreveTextBox.Text = chk[0]["nomebreve"].ToString();				
+					}
 				}
 			}
 
@@ -307,7 +310,7 @@ namespace Roller.ralvitra_forms
 						if (chk[0]["password"] != DBNull.Value)
 							oldPasswordCliente = Convert.ToUInt32(chk[0]["password"]);
 						
-						if (chk[0]["NomeBreve"] != DBNull.Value)
+						if (this._type == "clienti" && chk[0]["NomeBreve"] != DBNull.Value)
 							nomeBreve = chk[0]["NomeBreve"].ToString().Trim();						
 						
 						
@@ -328,25 +331,28 @@ namespace Roller.ralvitra_forms
 						chk[0]["cdf"] = this.cdfTextBox.Text.Trim();
 
 						//VirtualKeyboard ---------------------------------------
-						chk[0]["password"] = Convert.ToUInt32(passwordDigitNumericUpDown.Value);
-						chk[0]["NomeBreve"] = this.nomeBreveTextBox.Text.Trim();
+						if (this._type == "clienti")
+						{
+							chk[0]["password"] = Convert.ToUInt32(passwordDigitNumericUpDown.Value);
+							chk[0]["NomeBreve"] = this.nomeBreveTextBox.Text.Trim();
 						
-						// se è cambiata la password o il nome breve va a 
-						// resettare tutti i flag di quel cliente, cosi anche se
-						// è loggato in un shipment manager il softwere lo
-						// deautentica
-						if (nomeBreve != this.nomeBreveTextBox.Text.Trim() || oldPasswordCliente != Convert.ToUInt32(passwordDigitNumericUpDown.Value))
-						{						
-							for (int j=0; j < ds.Tables.Count; j++)
-							{
-								if (ds.Tables[j].TableName.StartsWith("dtFlagUtentiTastiera_"))
-								{	
-									DataRow[] values = ds.Tables[j].Select("IdCliente = '" + this._id + "' And RangeClient <> 'True' And Flag = '1'");
-									if (values.Length > 0)
-									{
-										for(int z=0;z<values.Length;z++)
-											values[z]["Flag"] = 0; 
+							// se è cambiata la password o il nome breve va a 
+							// resettare tutti i flag di quel cliente, cosi anche se
+							// è loggato in un shipment manager il softwere lo
+							// deautentica
+							if (nomeBreve != this.nomeBreveTextBox.Text.Trim() || oldPasswordCliente != Convert.ToUInt32(passwordDigitNumericUpDown.Value))
+							{						
+								for (int j=0; j < ds.Tables.Count; j++)
+								{
+									if (ds.Tables[j].TableName.StartsWith("dtFlagUtentiTastiera_"))
+									{	
+										DataRow[] values = ds.Tables[j].Select("IdCliente = '" + this._id + "' And RangeClient <> 'True' And Flag = '1'");
+										if (values.Length > 0)
+										{
+											for(int z=0;z<values.Length;z++)
+												values[z]["Flag"] = 0; 
 					
+										}
 									}
 								}
 							}

@@ -173,8 +173,11 @@ namespace Roller.ralvitra_forms
 					emailTextBox.Text.Trim(), 0);
 
 				//Aggiungi defaul user
-				ds.dtClienti.AdddtClientiRow("Administrator", "", "", "", "", "", "", "", "", "",
-					"",	"", System.DateTime.Now, "", "", 1234, "ADMIN"); 
+				if (datiProgettoGroupBox.Visible)
+				{
+					ds.dtClienti.AdddtClientiRow("Administrator", "", "", "", "", "", "", "", "", "",
+						"",	"", System.DateTime.Now, "", "", 1234, "ADMIN"); 
+				}
 
 				ralvitraGenerale.SaveDataSetToDisk(formMain._nomeProgetto, ds, "startpro");
 			}
