@@ -15,10 +15,7 @@ namespace Roller.dati {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class dtUtentiRow : global::System.Data.DataRow {
-
-            private dtUtentiDataTable tabledtUtenti;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string Telefono_1 {
@@ -849,8 +846,6 @@ namespace Roller.dati {
             
             private dtTastieraDataTable tabledtTastiera;
 
-            public System.DateTime Data { get; set; }
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal dtTastieraRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {

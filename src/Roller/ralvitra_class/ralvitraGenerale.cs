@@ -344,6 +344,7 @@ namespace Roller.ralvitra_class
                     || check == typeof(string)
                     || check == typeof(decimal)
                     || check == typeof(DateTime)
+                    || check == typeof(Version)
                     || check == typeof(TimeSpan)
                     || check == typeof(Guid)
                     || check == typeof(DBNull)
