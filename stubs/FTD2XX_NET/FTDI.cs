@@ -3,7 +3,8 @@
 // variable ROLLER_CONSOLE is set (its value is the device description). Every frame written is
 // checked and answered with one reply frame from the console (address 2) to the PC (address 5),
 // status 0xF0, echoing the request's payload after its command byte, cut or zero-padded to the
-// payload length that the program's validator for that command expects.
+// payload length that the program's validator for that command expects. The device on the console
+// keeps its serial number (one per device type and layer), so a programmed device can be programmed again.
 using System;
 
 namespace FTD2XX_NET
@@ -26,6 +27,8 @@ namespace FTD2XX_NET
         // Stato della consolle: RollerDriver crea un nuovo FTDI per ogni chiamata
         static byte[] _risposta = new byte[0];
         static uint _numeroSeriale = 100000;
+        // Numero seriale del dispositivo posto sulla consolle, per tipo e layer: lo mantiene
+        static System.Collections.Generic.Dictionary<int, uint> _seriali = new System.Collections.Generic.Dictionary<int, uint>();
 
         bool _aperto;
 
@@ -114,7 +117,12 @@ namespace FTD2XX_NET
             if (richiesta[0] == 0xEF)
                 BitConverter.GetBytes(CodiceConsolle).CopyTo(dati, 1);
             else if (richiesta[0] == 0xEE)
-                BitConverter.GetBytes(++_numeroSeriale).CopyTo(dati, richiesta.Length);
+            {
+                int dispositivo = richiesta.Length > 2 ? richiesta[1] << 8 | richiesta[2] : richiesta[1] << 8;
+                if (!_seriali.ContainsKey(dispositivo))
+                    _seriali[dispositivo] = ++_numeroSeriale;
+                BitConverter.GetBytes(_seriali[dispositivo]).CopyTo(dati, richiesta.Length);
+            }
 
             ushort crc = CreaCrc(dati, 0, dati.Length);
             _risposta = new byte[dati.Length + 9];

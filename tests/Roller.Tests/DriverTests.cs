@@ -57,7 +57,8 @@ namespace Roller.Tests
 
             Assert.Equal(0, first.error);
             Assert.Equal(0, second.error);
-            Assert.NotEqual(((MessageSerialNumberLayerResponce)first.message.Data).SerialNumber,
+            Assert.NotEqual(0u, ((MessageSerialNumberLayerResponce)first.message.Data).SerialNumber);
+            Assert.Equal(((MessageSerialNumberLayerResponce)first.message.Data).SerialNumber,
                 ((MessageSerialNumberLayerResponce)second.message.Data).SerialNumber);
             Assert.Equal(0, cardSerial.error);
             Assert.Equal(0, xpSerial.error);
