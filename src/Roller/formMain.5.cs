@@ -645,6 +645,10 @@ namespace Roller
             proprietaToolStripMenuItem.Enabled = (selezionati == 1);
             associaToolStripMenuItem.Enabled = (((tipoDispositivo == "tx" || tipoDispositivo == "rx") && selezionati == 1) || ((tipoDispositivo == "card" || tipoDispositivo == "transponder") && selezionati > 0));
             eliminaToolStripMenuItem1.Enabled = (selezionati > 0);
+            // i dispositivi si aggiungono a un impianto
+            nuovoTelecomandoToolStripMenuItem.Enabled = newRemoteToolStripButton.Enabled = (_idImpianto != "");
+            nuovaCartaToolStripMenuItem.Enabled = newCardToolStripButton.Enabled = (_idImpianto != "");
+            nuovoRicevitoreToolStripMenuItem.Enabled = newKeyToolStripButton.Enabled = (_idImpianto != "");
         }
 
         /// <summary>
@@ -794,11 +798,6 @@ namespace Roller
             }
             if (categoria == "")
             {
-                return;
-            }
-            if (idImpianto == "")
-            {
-                MessageBox.Show(this, rm.GetString("0431"), Settings.Default.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return;
             }
 
