@@ -1,0 +1,179 @@
+namespace Roller.ralvitra_forms
+{
+	partial class formAssociaDispositivoTasto
+	{
+		private System.ComponentModel.IContainer components = null;
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && (components != null))
+			{
+				components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			System.Windows.Forms.DataGridViewCellStyle headerCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+			System.Windows.Forms.DataGridViewCellStyle rowsCellStyle = new System.Windows.Forms.DataGridViewCellStyle();
+			this.annullaButton = new System.Windows.Forms.Button();
+			this.okButton = new System.Windows.Forms.Button();
+			this.dispositiviDataGridView = new System.Windows.Forms.DataGridView();
+			this.dispositiviLabel = new System.Windows.Forms.Label();
+			this.associaDataGridViewCheckBoxColumn = new System.Windows.Forms.DataGridViewCheckBoxColumn();
+			this.idDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.nomeDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.articoloDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			this.descrizioneDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
+			((System.ComponentModel.ISupportInitialize)(this.dispositiviDataGridView)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// annullaButton
+			// 
+			this.annullaButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.annullaButton.BackColor = System.Drawing.Color.Lavender;
+			this.annullaButton.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+			this.annullaButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.annullaButton.ForeColor = System.Drawing.Color.SteelBlue;
+			this.annullaButton.Location = new System.Drawing.Point(300, 298);
+			this.annullaButton.Name = "annullaButton";
+			this.annullaButton.Size = new System.Drawing.Size(86, 42);
+			this.annullaButton.TabIndex = 2;
+			this.annullaButton.Text = "notext";
+			this.annullaButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+			this.annullaButton.UseVisualStyleBackColor = false;
+			// 
+			// okButton
+			// 
+			this.okButton.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+			this.okButton.BackColor = System.Drawing.Color.Lavender;
+			this.okButton.DialogResult = System.Windows.Forms.DialogResult.OK;
+			this.okButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.okButton.ForeColor = System.Drawing.Color.SteelBlue;
+			this.okButton.Location = new System.Drawing.Point(208, 298);
+			this.okButton.Name = "okButton";
+			this.okButton.Size = new System.Drawing.Size(86, 42);
+			this.okButton.TabIndex = 1;
+			this.okButton.Text = "notext";
+			this.okButton.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
+			this.okButton.UseVisualStyleBackColor = false;
+			this.okButton.Click += new System.EventHandler(this.okButton_Click);
+			// 
+			// dispositiviDataGridView
+			// 
+			this.dispositiviDataGridView.AllowUserToAddRows = false;
+			this.dispositiviDataGridView.AllowUserToDeleteRows = false;
+			this.dispositiviDataGridView.AllowUserToResizeRows = false;
+			this.dispositiviDataGridView.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+			this.dispositiviDataGridView.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
+			this.dispositiviDataGridView.BackgroundColor = System.Drawing.Color.White;
+			this.dispositiviDataGridView.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.dispositiviDataGridView.ColumnHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+			headerCellStyle.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
+			headerCellStyle.BackColor = System.Drawing.Color.SteelBlue;
+			headerCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+			headerCellStyle.ForeColor = System.Drawing.Color.White;
+			headerCellStyle.SelectionBackColor = System.Drawing.Color.SteelBlue;
+			headerCellStyle.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
+			headerCellStyle.WrapMode = System.Windows.Forms.DataGridViewTriState.True;
+			this.dispositiviDataGridView.ColumnHeadersDefaultCellStyle = headerCellStyle;
+			this.dispositiviDataGridView.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+			this.dispositiviDataGridView.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.associaDataGridViewCheckBoxColumn,
+            this.idDataGridViewTextBoxColumn,
+            this.nomeDataGridViewTextBoxColumn,
+            this.articoloDataGridViewTextBoxColumn,
+            this.descrizioneDataGridViewTextBoxColumn});
+			this.dispositiviDataGridView.EnableHeadersVisualStyles = false;
+			this.dispositiviDataGridView.GridColor = System.Drawing.Color.SteelBlue;
+			this.dispositiviDataGridView.Location = new System.Drawing.Point(14, 32);
+			this.dispositiviDataGridView.MultiSelect = false;
+			this.dispositiviDataGridView.Name = "dispositiviDataGridView";
+			this.dispositiviDataGridView.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.Single;
+			this.dispositiviDataGridView.RowHeadersVisible = false;
+			rowsCellStyle.SelectionBackColor = System.Drawing.Color.LightSteelBlue;
+			rowsCellStyle.SelectionForeColor = System.Drawing.Color.Black;
+			this.dispositiviDataGridView.RowsDefaultCellStyle = rowsCellStyle;
+			this.dispositiviDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
+			this.dispositiviDataGridView.Size = new System.Drawing.Size(372, 248);
+			this.dispositiviDataGridView.TabIndex = 0;
+			// 
+			// dispositiviLabel
+			// 
+			this.dispositiviLabel.AutoSize = true;
+			this.dispositiviLabel.Location = new System.Drawing.Point(12, 11);
+			this.dispositiviLabel.Name = "dispositiviLabel";
+			this.dispositiviLabel.Size = new System.Drawing.Size(80, 13);
+			this.dispositiviLabel.TabIndex = 3;
+			this.dispositiviLabel.Text = "dispositiviLabel";
+			// 
+			// associaDataGridViewCheckBoxColumn
+			// 
+			this.associaDataGridViewCheckBoxColumn.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.AllCells;
+			this.associaDataGridViewCheckBoxColumn.HeaderText = "associa";
+			this.associaDataGridViewCheckBoxColumn.MinimumWidth = 30;
+			this.associaDataGridViewCheckBoxColumn.Name = "associaDataGridViewCheckBoxColumn";
+			// 
+			// idDataGridViewTextBoxColumn
+			// 
+			this.idDataGridViewTextBoxColumn.HeaderText = "Id";
+			this.idDataGridViewTextBoxColumn.Name = "idDataGridViewTextBoxColumn";
+			this.idDataGridViewTextBoxColumn.ReadOnly = true;
+			this.idDataGridViewTextBoxColumn.Visible = false;
+			// 
+			// nomeDataGridViewTextBoxColumn
+			// 
+			this.nomeDataGridViewTextBoxColumn.HeaderText = "nome";
+			this.nomeDataGridViewTextBoxColumn.MinimumWidth = 30;
+			this.nomeDataGridViewTextBoxColumn.Name = "nomeDataGridViewTextBoxColumn";
+			this.nomeDataGridViewTextBoxColumn.ReadOnly = true;
+			// 
+			// articoloDataGridViewTextBoxColumn
+			// 
+			this.articoloDataGridViewTextBoxColumn.HeaderText = "articolo";
+			this.articoloDataGridViewTextBoxColumn.MinimumWidth = 30;
+			this.articoloDataGridViewTextBoxColumn.Name = "articoloDataGridViewTextBoxColumn";
+			this.articoloDataGridViewTextBoxColumn.ReadOnly = true;
+			// 
+			// descrizioneDataGridViewTextBoxColumn
+			// 
+			this.descrizioneDataGridViewTextBoxColumn.HeaderText = "descrizione";
+			this.descrizioneDataGridViewTextBoxColumn.MinimumWidth = 30;
+			this.descrizioneDataGridViewTextBoxColumn.Name = "descrizioneDataGridViewTextBoxColumn";
+			this.descrizioneDataGridViewTextBoxColumn.ReadOnly = true;
+			// 
+			// formAssociaDispositivoTasto
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.BackColor = System.Drawing.Color.WhiteSmoke;
+			this.CancelButton = this.annullaButton;
+			this.ClientSize = new System.Drawing.Size(398, 352);
+			this.Controls.Add(this.dispositiviLabel);
+			this.Controls.Add(this.dispositiviDataGridView);
+			this.Controls.Add(this.annullaButton);
+			this.Controls.Add(this.okButton);
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = "formAssociaDispositivoTasto";
+			this.ShowInTaskbar = false;
+			this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Show;
+			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+			this.Text = "formAssociaDispositivoTasto";
+			((System.ComponentModel.ISupportInitialize)(this.dispositiviDataGridView)).EndInit();
+			this.ResumeLayout(false);
+			this.PerformLayout();
+		}
+
+		private System.Windows.Forms.Button annullaButton;
+		private System.Windows.Forms.Button okButton;
+		private System.Windows.Forms.DataGridView dispositiviDataGridView;
+		private System.Windows.Forms.Label dispositiviLabel;
+		private System.Windows.Forms.DataGridViewCheckBoxColumn associaDataGridViewCheckBoxColumn;
+		private System.Windows.Forms.DataGridViewTextBoxColumn idDataGridViewTextBoxColumn;
+		private System.Windows.Forms.DataGridViewTextBoxColumn nomeDataGridViewTextBoxColumn;
+		private System.Windows.Forms.DataGridViewTextBoxColumn articoloDataGridViewTextBoxColumn;
+		private System.Windows.Forms.DataGridViewTextBoxColumn descrizioneDataGridViewTextBoxColumn;
+	}
+}
