@@ -598,6 +598,7 @@ namespace Roller
 					                                        int[] _arrIdLoc = { _idRx };
 					                                        int[] _arrIdEE = { _idTx };
 					                                        ralvitraGenerale.UpdateDtEE(ds, "0018", _arrIdLoc, _arrIdEE, 1, "dtTx");
+					                                        progettoDaSalvare = true;
 				                                    	}
 				                                    }
 				                                }
