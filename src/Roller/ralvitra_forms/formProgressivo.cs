@@ -1949,6 +1949,7 @@ namespace Roller.ralvitra_forms
             {
                #region Errore
 
+               _abort = true;
                UpdateProgressBar(100, "");
                UpdateMsgLabel(formMain.rm.GetString(ralvitra_class.ralvitraGenerale.GetDescriptionError(_errorCode)));
                if (isPostCarica)
