@@ -15,12 +15,8 @@ using System.Resources;
 using Roller.Properties;
 using Roller.ralvitra_forms;
 using Roller.ralvitra_controls;
-using Roller.ralvitra_procedure;
 using Roller.ralvitra_class;
 using Roller.dati;
-using Roller.dati.dsDatasTableAdapters;
-using Roller.ralvitra_boardPack;
-using Roller.ralvitra_validPack;
 
 namespace Roller.ralvitra_forms
 {

@@ -371,8 +371,8 @@ namespace Roller.ralvitra_forms
       public static cercaDatiTastiera[] _cercaDatiTastiera;
       public static eraseSerialNumber _eraseSerialNumber;
       public static eraseUserId _eraseUserId;
-      public rxDatasFromXpTx[] _rxDatasFromXpTx;
-      public xpDatasFromCard[] _xpDatasFromCard;
+      public static rxDatasFromXpTx[] _rxDatasFromXpTx;
+      public static xpDatasFromCard[] _xpDatasFromCard;
       public static string _typeDevice;
       private string _testoOperazione = "";
       private string _testoCompletata = "";
@@ -873,7 +873,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Send dei dati
@@ -884,7 +884,7 @@ namespace Roller.ralvitra_forms
                MessageRecordsInMemoryRequest _rollerKeyRadioCommsRecFromMemReq = new MessageRecordsInMemoryRequest();
                _rollerKeyRadioCommsRecFromMemReq.ComandType = 237;
                _rollerKeyRadioCommsRecFromMemReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
-               _rollerError = RollerDriver.MessageRecordsInMemory(Roller.ralvitra_forms.formMain.UsbPort, _rollerKeyRadioCommsRecFromMemReq);
+               _rollerError = RollerDriver.MessageRecordsInMemory(formMain.UsbPort, _rollerKeyRadioCommsRecFromMemReq);
                _errorCode = _rollerError.error;
 
                if (_errorCode == _successCode)
@@ -900,7 +900,7 @@ namespace Roller.ralvitra_forms
                            _rollerKeyRadioCommsFindPassReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
                            _rollerKeyRadioCommsFindPassReq.UserId = _cercaDatiTastiera[0].UserId;
                            _rollerKeyRadioCommsFindPassReq.Password = _cercaDatiTastiera[0].Password;
-                           _rollerError = RollerDriver.MessageFindKeyRadioData(Roller.ralvitra_forms.formMain.UsbPort, _rollerKeyRadioCommsFindPassReq);
+                           _rollerError = RollerDriver.MessageFindKeyRadioData(formMain.UsbPort, _rollerKeyRadioCommsFindPassReq);
                            _errorCode = _rollerError.error;
                            #endregion
                            break;
@@ -911,7 +911,7 @@ namespace Roller.ralvitra_forms
                            _rollerKeyRadioCommsFindUserIdReq.ComandType = _cercaDatiTastiera[0].FindType;
                            _rollerKeyRadioCommsFindUserIdReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
                            _rollerKeyRadioCommsFindUserIdReq.UserId = _cercaDatiTastiera[0].UserId;
-                           _rollerError = RollerDriver.MessageFindKeyRadioData(Roller.ralvitra_forms.formMain.UsbPort, _rollerKeyRadioCommsFindUserIdReq);
+                           _rollerError = RollerDriver.MessageFindKeyRadioData(formMain.UsbPort, _rollerKeyRadioCommsFindUserIdReq);
                            _errorCode = _rollerError.error;
                            #endregion
                            break;
@@ -922,7 +922,7 @@ namespace Roller.ralvitra_forms
                            _rollerKeyRadioCommsFindNameReq.ComandType = _cercaDatiTastiera[0].FindType;
                            _rollerKeyRadioCommsFindNameReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
                            _rollerKeyRadioCommsFindNameReq.Name = _cercaDatiTastiera[0].Name;
-                           _rollerError = RollerDriver.MessageFindKeyRadioData(Roller.ralvitra_forms.formMain.UsbPort, _rollerKeyRadioCommsFindNameReq);
+                           _rollerError = RollerDriver.MessageFindKeyRadioData(formMain.UsbPort, _rollerKeyRadioCommsFindNameReq);
                            _errorCode = _rollerError.error;
                            #endregion
                            break;
@@ -960,7 +960,7 @@ namespace Roller.ralvitra_forms
                         UpdateProgressBar(99, "");
                         MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                         _rollerUnLinkDeviceReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
-                        _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                        _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                         _errorCode = _rollerError.error;
                         #endregion
                      }
@@ -972,7 +972,7 @@ namespace Roller.ralvitra_forms
                      MessageRecordsInMemoryRequest _rollerKeyRadioFromMemReq = new MessageRecordsInMemoryRequest();
                      _rollerKeyRadioFromMemReq.ComandType = _cercaDatiTastiera[0].FindType;
                      _rollerKeyRadioFromMemReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
-                     _rollerError = RollerDriver.MessageRecordsInMemory(Roller.ralvitra_forms.formMain.UsbPort, _rollerKeyRadioFromMemReq);
+                     _rollerError = RollerDriver.MessageRecordsInMemory(formMain.UsbPort, _rollerKeyRadioFromMemReq);
                      _errorCode = _rollerError.error;
 
                      if (_errorCode == _successCode)
@@ -990,7 +990,7 @@ namespace Roller.ralvitra_forms
                               _rollerKeyReq.ComandType = 25;
                               _rollerKeyReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
                               _rollerKeyReq.FromEePosition = _fromRow;
-                              _rollerError = RollerDriver.MessageFindKeyRadioData(Roller.ralvitra_forms.formMain.UsbPort, _rollerKeyReq);
+                              _rollerError = RollerDriver.MessageFindKeyRadioData(formMain.UsbPort, _rollerKeyReq);
                               _errorCode = _rollerError.error;
                               if (_errorCode == _successCode)
                               {
@@ -1015,7 +1015,7 @@ namespace Roller.ralvitra_forms
                                     _rollerKeyReq.ComandType = 25;
                                     _rollerKeyReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
                                     _rollerKeyReq.FromEePosition = _fromRow;
-                                    _rollerError = RollerDriver.MessageFindKeyRadioData(Roller.ralvitra_forms.formMain.UsbPort, _rollerKeyReq);
+                                    _rollerError = RollerDriver.MessageFindKeyRadioData(formMain.UsbPort, _rollerKeyReq);
                                     _errorCode = _rollerError.error;
                                     if (_errorCode == _successCode)
                                     {
@@ -1070,7 +1070,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _cercaDatiTastiera[0].CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -1102,7 +1102,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Send dei dati
@@ -1113,7 +1113,7 @@ namespace Roller.ralvitra_forms
                MessageRecordsInMemoryRequest _rollerDeviceCommsRecFromMemReq = new MessageRecordsInMemoryRequest();
                _rollerDeviceCommsRecFromMemReq.ComandType = 237;
                _rollerDeviceCommsRecFromMemReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
-               _rollerError = RollerDriver.MessageRecordsInMemory(Roller.ralvitra_forms.formMain.UsbPort, _rollerDeviceCommsRecFromMemReq);
+               _rollerError = RollerDriver.MessageRecordsInMemory(formMain.UsbPort, _rollerDeviceCommsRecFromMemReq);
                _errorCode = _rollerError.error;
 
                if (_errorCode == _successCode)
@@ -1128,7 +1128,7 @@ namespace Roller.ralvitra_forms
                            _rollerDeviceCommsFindSerialReq.ComandType = _cercaDatiRxXp[0].FindType;
                            _rollerDeviceCommsFindSerialReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
                            _rollerDeviceCommsFindSerialReq.SerialNumber = _cercaDatiRxXp[0].SerialNumber;
-                           _rollerError = RollerDriver.MessageFindRxXpData(Roller.ralvitra_forms.formMain.UsbPort, _rollerDeviceCommsFindSerialReq);
+                           _rollerError = RollerDriver.MessageFindRxXpData(formMain.UsbPort, _rollerDeviceCommsFindSerialReq);
                            _errorCode = _rollerError.error;
                            #endregion
                            break;
@@ -1139,7 +1139,7 @@ namespace Roller.ralvitra_forms
                            _rollerDeviceCommsFindEePositionReq.ComandType = _cercaDatiRxXp[0].FindType;
                            _rollerDeviceCommsFindEePositionReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
                            _rollerDeviceCommsFindEePositionReq.EePosition = _cercaDatiRxXp[0].EePosition;
-                           _rollerError = RollerDriver.MessageFindRxXpData(Roller.ralvitra_forms.formMain.UsbPort, _rollerDeviceCommsFindEePositionReq);
+                           _rollerError = RollerDriver.MessageFindRxXpData(formMain.UsbPort, _rollerDeviceCommsFindEePositionReq);
                            _errorCode = _rollerError.error;
                            #endregion
                            break;
@@ -1150,7 +1150,7 @@ namespace Roller.ralvitra_forms
                            _rollerDeviceCommsFindNameReq.ComandType = _cercaDatiRxXp[0].FindType;
                            _rollerDeviceCommsFindNameReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
                            _rollerDeviceCommsFindNameReq.Name = _cercaDatiRxXp[0].Name;
-                           _rollerError = RollerDriver.MessageFindRxXpData(Roller.ralvitra_forms.formMain.UsbPort, _rollerDeviceCommsFindNameReq);
+                           _rollerError = RollerDriver.MessageFindRxXpData(formMain.UsbPort, _rollerDeviceCommsFindNameReq);
                            _errorCode = _rollerError.error;
                            #endregion
                            break;
@@ -1186,7 +1186,7 @@ namespace Roller.ralvitra_forms
                         UpdateProgressBar(99, "");
                         MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                         _rollerUnLinkDeviceReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
-                        _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                        _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                         _errorCode = _rollerError.error;
                         #endregion
                      }
@@ -1198,7 +1198,7 @@ namespace Roller.ralvitra_forms
                      MessageRecordsInMemoryRequest _rollerDeviceFromMemReq = new MessageRecordsInMemoryRequest();
                      _rollerDeviceFromMemReq.ComandType = _cercaDatiRxXp[0].FindType;
                      _rollerDeviceFromMemReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
-                     _rollerError = RollerDriver.MessageRecordsInMemory(Roller.ralvitra_forms.formMain.UsbPort, _rollerDeviceFromMemReq);
+                     _rollerError = RollerDriver.MessageRecordsInMemory(formMain.UsbPort, _rollerDeviceFromMemReq);
                      _errorCode = _rollerError.error;
 
                      if (_errorCode == _successCode)
@@ -1216,7 +1216,7 @@ namespace Roller.ralvitra_forms
                               _rollerDeviceReq.ComandType = 25;
                               _rollerDeviceReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
                               _rollerDeviceReq.FromEePosition = _fromRow;
-                              _rollerError = RollerDriver.MessageFindRxXpData(Roller.ralvitra_forms.formMain.UsbPort, _rollerDeviceReq);
+                              _rollerError = RollerDriver.MessageFindRxXpData(formMain.UsbPort, _rollerDeviceReq);
                               _errorCode = _rollerError.error;
                               if (_errorCode == _successCode)
                               {
@@ -1239,7 +1239,7 @@ namespace Roller.ralvitra_forms
                                     _rollerDeviceReq.ComandType = 25;
                                     _rollerDeviceReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
                                     _rollerDeviceReq.FromEePosition = _fromRow;
-                                    _rollerError = RollerDriver.MessageFindRxXpData(Roller.ralvitra_forms.formMain.UsbPort, _rollerDeviceReq);
+                                    _rollerError = RollerDriver.MessageFindRxXpData(formMain.UsbPort, _rollerDeviceReq);
                                     _errorCode = _rollerError.error;
                                     if (_errorCode == _successCode)
                                     {
@@ -1292,7 +1292,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _cercaDatiRxXp[0].CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -1324,7 +1324,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Send dei dati
@@ -1336,7 +1336,7 @@ namespace Roller.ralvitra_forms
                   MessageSerialNumberLayerRequest _rollerMessageSerialNumberReq = new MessageSerialNumberLayerRequest();
                   _rollerMessageSerialNumberReq.DeviceType = _cercaNumeroSeriale.CodeDevice;
                   _rollerMessageSerialNumberReq.Layer = _cercaNumeroSeriale.Layer;
-                  _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageSerialNumberReq);
+                  _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageSerialNumberReq);
                   _errorCode = _rollerError.error;
                   UpdateProgressBar(33, "");
                   if (_errorCode == _successCode)
@@ -1359,7 +1359,7 @@ namespace Roller.ralvitra_forms
                   {
                      MessageSerialNumberNoLayerCounterRequest _rollerMessageNoLayerCounterSerialNumberReq1 = new MessageSerialNumberNoLayerCounterRequest();
                      _rollerMessageNoLayerCounterSerialNumberReq1.DeviceType = _cercaNumeroSeriale.CodeDevice;
-                     _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageNoLayerCounterSerialNumberReq1);
+                     _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageNoLayerCounterSerialNumberReq1);
                      _errorCode = _rollerError.error;
                      UpdateProgressBar(33, "");
                      if (_errorCode == _successCode)
@@ -1379,7 +1379,7 @@ namespace Roller.ralvitra_forms
                   {
                      MessageSerialNumberNoLayerRequest _rollerMessageNoLayerSerialNumberReq = new MessageSerialNumberNoLayerRequest();
                      _rollerMessageNoLayerSerialNumberReq.DeviceType = _cercaNumeroSeriale.CodeDevice;
-                     _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageNoLayerSerialNumberReq);
+                     _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageNoLayerSerialNumberReq);
                      _errorCode = _rollerError.error;
                      UpdateProgressBar(33, "");
                      if (_errorCode == _successCode)
@@ -1405,7 +1405,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _cercaNumeroSeriale.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -1443,7 +1443,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                UpdateProgressBar(25, "");
@@ -1474,13 +1474,13 @@ namespace Roller.ralvitra_forms
                         _rollerDataCustomTxReq.TypeChannel2 = 0; // Azzero
                         _rollerDataCustomTxReq.TypeChannel3 = 0; // Azzero
                         _rollerDataCustomTxReq.TypeChannel4 = 0; // Azzero
-                        _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCustomTxReq);
+                        _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataCustomTxReq);
                         _errorCode = _rollerError.error;
                         if (_errorCode == _successCode)
                         {
                            UpdateProgressBar(50, "");
                            _rollerDataCustomTxReq.Layer = 2;
-                           _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCustomTxReq);
+                           _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataCustomTxReq);
                            _errorCode = _rollerError.error;
                         }
                         #endregion
@@ -1492,7 +1492,7 @@ namespace Roller.ralvitra_forms
                         _rollerDataCardReq.SerialNumber = 0; // Azzero
                         _rollerDataCardReq.SubstituteCode = 0; // Azzero
                         _rollerDataCardReq.CodePlant = 0; // Azzero
-                        _rollerError = RollerDriver.MessageDownloadDataCard(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCardReq);
+                        _rollerError = RollerDriver.MessageDownloadDataCard(formMain.UsbPort, _rollerDataCardReq);
                         _errorCode = _rollerError.error;
                         #endregion
                         break;
@@ -1515,7 +1515,7 @@ namespace Roller.ralvitra_forms
                         _rollerDataCustomRxReq.OutType4 = 0;
                         _rollerDataCustomRxReq.Typology = 0;
                         _rollerDataCustomRxReq.ProgressiveType = 0;
-                        _rollerError = RollerDriver.MessageDownloadDataRx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCustomRxReq);
+                        _rollerError = RollerDriver.MessageDownloadDataRx(formMain.UsbPort, _rollerDataCustomRxReq);
                         _errorCode = _rollerError.error;
                         if (_errorCode == _successCode)
                         {
@@ -1523,7 +1523,7 @@ namespace Roller.ralvitra_forms
                            MessageCancelSerialNumberFromRxXpRequest _rollerCancelSerialNumberReq = new MessageCancelSerialNumberFromRxXpRequest();
                            _rollerCancelSerialNumberReq.SerialNumber = 0; // Azzero;
                            _rollerCancelSerialNumberReq.DeviceType = _resetDevice.CodeDevice;
-                           _rollerError = RollerDriver.MessageCancelSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerCancelSerialNumberReq);
+                           _rollerError = RollerDriver.MessageCancelSerialNumber(formMain.UsbPort, _rollerCancelSerialNumberReq);
                            _errorCode = _rollerError.error;
                         }
                         #endregion
@@ -1539,7 +1539,7 @@ namespace Roller.ralvitra_forms
                         _rollerCustomDownloadDataXpReq.OutCode = 0;
                         _rollerCustomDownloadDataXpReq.Typology = 0;
                         _rollerCustomDownloadDataXpReq.ProgressiveType = 0;
-                        _rollerError = RollerDriver.MessageDownloadDataXp(Roller.ralvitra_forms.formMain.UsbPort, _rollerCustomDownloadDataXpReq);
+                        _rollerError = RollerDriver.MessageDownloadDataXp(formMain.UsbPort, _rollerCustomDownloadDataXpReq);
                         _errorCode = _rollerError.error;
                         if (_errorCode == _successCode)
                         {
@@ -1547,7 +1547,7 @@ namespace Roller.ralvitra_forms
                            MessageCancelSerialNumberFromRxXpRequest _rollerCancelSerialNumberReq = new MessageCancelSerialNumberFromRxXpRequest();
                            _rollerCancelSerialNumberReq.SerialNumber = 0; // Azzero;
                            _rollerCancelSerialNumberReq.DeviceType = _resetDevice.CodeDevice;
-                           _rollerError = RollerDriver.MessageCancelSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerCancelSerialNumberReq);
+                           _rollerError = RollerDriver.MessageCancelSerialNumber(formMain.UsbPort, _rollerCancelSerialNumberReq);
                            _errorCode = _rollerError.error;
                         }
                         #endregion
@@ -1560,7 +1560,7 @@ namespace Roller.ralvitra_forms
                         MessageCancelUserFromKeyRadioRequest _rollerMessageCancelUserFromKeyRadioReq = new MessageCancelUserFromKeyRadioRequest();
                         _rollerMessageCancelUserFromKeyRadioReq.UserId = 0; // Azzero;
                         _rollerMessageCancelUserFromKeyRadioReq.DeviceType = _resetDevice.CodeDevice;
-                        _rollerError = RollerDriver.MessageCancelUser(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
+                        _rollerError = RollerDriver.MessageCancelUser(formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
                         _errorCode = _rollerError.error;
                         #endregion
                         break;
@@ -1586,13 +1586,13 @@ namespace Roller.ralvitra_forms
                         _rollerDataStandTxReq.OutChannel2 = 0; // Azzero
                         _rollerDataStandTxReq.OutChannel3 = 0; // Azzero
                         _rollerDataStandTxReq.OutChannel4 = 0; // Azzero
-                        _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandTxReq);
+                        _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataStandTxReq);
                         _errorCode = _rollerError.error;
                         if (_errorCode == _successCode)
                         {
                            UpdateProgressBar(50, "");
                            _rollerDataStandTxReq.Layer = 2;
-                           _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandTxReq);
+                           _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataStandTxReq);
                            _errorCode = _rollerError.error;
                         }
                         #endregion
@@ -1603,7 +1603,7 @@ namespace Roller.ralvitra_forms
                         MessageDownloadDataStandardCardRequest _rollerDataStandCardReq = new MessageDownloadDataStandardCardRequest();
                         _rollerDataStandCardReq.SerialNumber = 0; // Azzero
                         _rollerDataStandCardReq.SubstituteCode = 0; // Azzero
-                        _rollerError = RollerDriver.MessageDownloadDataCard(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandCardReq);
+                        _rollerError = RollerDriver.MessageDownloadDataCard(formMain.UsbPort, _rollerDataStandCardReq);
                         _errorCode = _rollerError.error;
                         #endregion
                         break;
@@ -1625,7 +1625,7 @@ namespace Roller.ralvitra_forms
                         _rollerDataStandRxReq.OutType2 = 0;
                         _rollerDataStandRxReq.OutType3 = 0;
                         _rollerDataStandRxReq.OutType4 = 0;
-                        _rollerError = RollerDriver.MessageDownloadDataRx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandRxReq);
+                        _rollerError = RollerDriver.MessageDownloadDataRx(formMain.UsbPort, _rollerDataStandRxReq);
                         _errorCode = _rollerError.error;
                         if (_errorCode == _successCode)
                         {
@@ -1633,7 +1633,7 @@ namespace Roller.ralvitra_forms
                            MessageCancelSerialNumberFromRxXpRequest _rollerCancelSerialNumberReq = new MessageCancelSerialNumberFromRxXpRequest();
                            _rollerCancelSerialNumberReq.SerialNumber = 0; // Azzero;
                            _rollerCancelSerialNumberReq.DeviceType = _resetDevice.CodeDevice;
-                           _rollerError = RollerDriver.MessageCancelSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerCancelSerialNumberReq);
+                           _rollerError = RollerDriver.MessageCancelSerialNumber(formMain.UsbPort, _rollerCancelSerialNumberReq);
                            _errorCode = _rollerError.error;
                         }
                         #endregion
@@ -1646,7 +1646,7 @@ namespace Roller.ralvitra_forms
                         _rollerStandardDownloadDataXpReq.Frequence = _resetDevice.Frequence;
                         _rollerStandardDownloadDataXpReq.EnableButton = 0;
                         _rollerStandardDownloadDataXpReq.OutCode = 0;
-                        _rollerError = RollerDriver.MessageDownloadDataXp(Roller.ralvitra_forms.formMain.UsbPort, _rollerStandardDownloadDataXpReq);
+                        _rollerError = RollerDriver.MessageDownloadDataXp(formMain.UsbPort, _rollerStandardDownloadDataXpReq);
                         _errorCode = _rollerError.error;
                         if (_errorCode == _successCode)
                         {
@@ -1654,7 +1654,7 @@ namespace Roller.ralvitra_forms
                            MessageCancelSerialNumberFromRxXpRequest _rollerCancelSerialNumberReq = new MessageCancelSerialNumberFromRxXpRequest();
                            _rollerCancelSerialNumberReq.SerialNumber = 0; // Azzero;
                            _rollerCancelSerialNumberReq.DeviceType = _resetDevice.CodeDevice;
-                           _rollerError = RollerDriver.MessageCancelSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerCancelSerialNumberReq);
+                           _rollerError = RollerDriver.MessageCancelSerialNumber(formMain.UsbPort, _rollerCancelSerialNumberReq);
                            _errorCode = _rollerError.error;
                         }
                         #endregion
@@ -1667,7 +1667,7 @@ namespace Roller.ralvitra_forms
                         MessageCancelUserFromKeyRadioRequest _rollerMessageCancelUserFromKeyRadioReq = new MessageCancelUserFromKeyRadioRequest();
                         _rollerMessageCancelUserFromKeyRadioReq.UserId = 0; // Azzero;
                         _rollerMessageCancelUserFromKeyRadioReq.DeviceType = _resetDevice.CodeDevice;
-                        _rollerError = RollerDriver.MessageCancelUser(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
+                        _rollerError = RollerDriver.MessageCancelUser(formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
                         _errorCode = _rollerError.error;
                         #endregion
                         break;
@@ -1685,7 +1685,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _resetDevice.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
                   #endregion
                }
@@ -1731,7 +1731,7 @@ namespace Roller.ralvitra_forms
             {
                numeroCancellazioni = _rxDatasFromXpTx.Length;
             }
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Stabilisco il seriale
@@ -1742,7 +1742,7 @@ namespace Roller.ralvitra_forms
 
                MessageSerialNumberNoLayerRequest _rollerMessageSerialNumberReq = new MessageSerialNumberNoLayerRequest();
                _rollerMessageSerialNumberReq.DeviceType = _rxDatas.CodeDevice;
-               _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageSerialNumberReq);
+               _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageSerialNumberReq);
                _errorCode = _rollerError.error;
                UpdateProgressBar(33, "");
                if (_errorCode == _successCode)
@@ -1797,7 +1797,7 @@ namespace Roller.ralvitra_forms
                               _downloadRxFromXpTxReq.OutCode3 = _rxDatasFromXpTx[_i].OutCode3;
                               _downloadRxFromXpTxReq.OutCode4 = _rxDatasFromXpTx[_i].OutCode4;
                               _downloadRxFromXpTxReq.ComandType = _rxDatasFromXpTx[_i].ComandType;
-                              _rollerError = RollerDriver.MessageDownloadDataRx(Roller.ralvitra_forms.formMain.UsbPort, _downloadRxFromXpTxReq);
+                              _rollerError = RollerDriver.MessageDownloadDataRx(formMain.UsbPort, _downloadRxFromXpTxReq);
                               _errorCode = _rollerError.error;
                               if (_errorCode == _successCode)
                               {
@@ -1814,7 +1814,7 @@ namespace Roller.ralvitra_forms
                               MessageCancelSerialNumberFromRxXpRequest _rollerMessageCancelSerialNumberReq = new MessageCancelSerialNumberFromRxXpRequest();
                               _rollerMessageCancelSerialNumberReq.DeviceType = _rxDatas.CodeDevice;
                               _rollerMessageCancelSerialNumberReq.SerialNumber = _rxDatasFromXpTx[_i].SerialNumber;
-                              _rollerError = RollerDriver.MessageCancelSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageCancelSerialNumberReq);
+                              _rollerError = RollerDriver.MessageCancelSerialNumber(formMain.UsbPort, _rollerMessageCancelSerialNumberReq);
                               _errorCode = _rollerError.error;
                               if (_errorCode == _successCode)
                               {
@@ -1864,7 +1864,7 @@ namespace Roller.ralvitra_forms
                      _rollerDataCustomRxReq.ProgressiveType = _rxDatas.ProgressiveType;
                      _rollerDataCustomRxReq.Typology = _rxDatas.Typology;
 
-                     _rollerError = RollerDriver.MessageDownloadDataRx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCustomRxReq);
+                     _rollerError = RollerDriver.MessageDownloadDataRx(formMain.UsbPort, _rollerDataCustomRxReq);
                      _errorCode = _rollerError.error;
                      if (_errorCode == _successCode)
                      {
@@ -1895,7 +1895,7 @@ namespace Roller.ralvitra_forms
                      _rollerDataStandRxReq.FromSerialNumber = _rxDatas.FromSerialNumber;
                      _rollerDataStandRxReq.ToSerialNumber = _rxDatas.ToSerialNumber;
 
-                     _rollerError = RollerDriver.MessageDownloadDataRx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandRxReq);
+                     _rollerError = RollerDriver.MessageDownloadDataRx(formMain.UsbPort, _rollerDataStandRxReq);
                      _errorCode = _rollerError.error;
                      if (_errorCode == _successCode)
                      {
@@ -1920,7 +1920,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _rxDatas.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
                }
 
@@ -1973,7 +1973,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Stabilisco il seriale
@@ -1985,7 +1985,7 @@ namespace Roller.ralvitra_forms
                MessageSerialNumberLayerRequest _rollerMessageSerialNumberReq = new MessageSerialNumberLayerRequest();
                _rollerMessageSerialNumberReq.DeviceType = _txDatas.CodeDevice;
                _rollerMessageSerialNumberReq.Layer = _txDatas.Layer;
-               _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageSerialNumberReq);
+               _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageSerialNumberReq);
                _errorCode = _rollerError.error;
                UpdateProgressBar(33, "");
                if (_errorCode == _successCode)
@@ -2042,14 +2042,14 @@ namespace Roller.ralvitra_forms
                      _rollerDataCustomTxReq.TypeChannel2 = _txDatas.TypeChannel2;
                      _rollerDataCustomTxReq.TypeChannel3 = _txDatas.TypeChannel3;
                      _rollerDataCustomTxReq.TypeChannel4 = _txDatas.TypeChannel4;
-                     _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCustomTxReq);
+                     _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataCustomTxReq);
                      _errorCode = _rollerError.error;
                      if (_txDatas.EnableLayer == false)
                      {
                         if (_errorCode == _successCode)
                         {
                            _rollerDataCustomTxReq.Layer = 2;
-                           _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCustomTxReq);
+                           _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataCustomTxReq);
                            _errorCode = _rollerError.error;
                         }
                      }
@@ -2065,14 +2065,14 @@ namespace Roller.ralvitra_forms
                      _rollerDataStandTxReq.OutChannel2 = _txDatas.OutChannel2;
                      _rollerDataStandTxReq.OutChannel3 = _txDatas.OutChannel3;
                      _rollerDataStandTxReq.OutChannel4 = _txDatas.OutChannel4;
-                     _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandTxReq);
+                     _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataStandTxReq);
                      _errorCode = _rollerError.error;
                      if (_txDatas.EnableLayer == false)
                      {
                         if (_errorCode == _successCode)
                         {
                            _rollerDataStandTxReq.Layer = 2;
-                           _rollerError = RollerDriver.MessageDownloadDataTx(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandTxReq);
+                           _rollerError = RollerDriver.MessageDownloadDataTx(formMain.UsbPort, _rollerDataStandTxReq);
                            _errorCode = _rollerError.error;
                         }
                      }
@@ -2086,7 +2086,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _txDatas.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
                }
                #endregion
@@ -2123,7 +2123,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Stabilisco il seriale
@@ -2134,7 +2134,7 @@ namespace Roller.ralvitra_forms
                RollerMessageWithCodeError _rollerError;
                MessageSerialNumberNoLayerRequest _rollerMessageSerialNumberReq = new MessageSerialNumberNoLayerRequest();
                _rollerMessageSerialNumberReq.DeviceType = _cardDatas.CodeDevice;
-               _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageSerialNumberReq);
+               _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageSerialNumberReq);
                _errorCode = _rollerError.error;
                UpdateProgressBar(33, "");
                if (_errorCode == _successCode)
@@ -2172,7 +2172,7 @@ namespace Roller.ralvitra_forms
                      _rollerDataCustomCardReq.SerialNumber = _cardDatas.SerialNumber;
                      _rollerDataCustomCardReq.SubstituteCode = _cardDatas.SubstituteCode;
                      _rollerDataCustomCardReq.CodePlant = _cardDatas.CodePlant;
-                     _rollerError = RollerDriver.MessageDownloadDataCard(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataCustomCardReq);
+                     _rollerError = RollerDriver.MessageDownloadDataCard(formMain.UsbPort, _rollerDataCustomCardReq);
                      _errorCode = _rollerError.error;
                   }
                   else
@@ -2181,7 +2181,7 @@ namespace Roller.ralvitra_forms
                      _rollerDataStandCardReq.ComandType = _cardDatas.ComandType;
                      _rollerDataStandCardReq.SerialNumber = _cardDatas.SerialNumber;
                      _rollerDataStandCardReq.SubstituteCode = _cardDatas.SubstituteCode;
-                     _rollerError = RollerDriver.MessageDownloadDataCard(Roller.ralvitra_forms.formMain.UsbPort, _rollerDataStandCardReq);
+                     _rollerError = RollerDriver.MessageDownloadDataCard(formMain.UsbPort, _rollerDataStandCardReq);
                      _errorCode = _rollerError.error;
                   }
                }
@@ -2231,7 +2231,7 @@ namespace Roller.ralvitra_forms
             {
                numeroCancellazioni = _tastieraDatasFromUsers.Length;
             }
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Stabilisco il seriale
@@ -2242,7 +2242,7 @@ namespace Roller.ralvitra_forms
 
                MessageSerialNumberNoLayerCounterRequest _rollerMessageSerialNumberReq = new MessageSerialNumberNoLayerCounterRequest();
                _rollerMessageSerialNumberReq.DeviceType = _tastieraDatas.CodeDevice;
-               _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageSerialNumberReq);
+               _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageSerialNumberReq);
                _errorCode = _rollerError.error;
                UpdateProgressBar(33, "");
                if (_errorCode == _successCode)
@@ -2296,7 +2296,7 @@ namespace Roller.ralvitra_forms
                            _rollerDownloadKeyRadioReq.EnableButton9 = _tastieraDatasFromUsers[_i].EnableButton9;
                            _rollerDownloadKeyRadioReq.Password = _tastieraDatasFromUsers[_i].Password;
                            _rollerDownloadKeyRadioReq.UserId = _tastieraDatasFromUsers[_i].UserId;
-                           _rollerError = RollerDriver.MessageDownloadKeyRadio(Roller.ralvitra_forms.formMain.UsbPort, _rollerDownloadKeyRadioReq);
+                           _rollerError = RollerDriver.MessageDownloadKeyRadio(formMain.UsbPort, _rollerDownloadKeyRadioReq);
                            _errorCode = _rollerError.error;
                            if (_errorCode == _successCode)
                            {
@@ -2310,7 +2310,7 @@ namespace Roller.ralvitra_forms
                            MessageCancelUserFromKeyRadioRequest _rollerMessageCancelUserFromKeyRadioReq = new MessageCancelUserFromKeyRadioRequest();
                            _rollerMessageCancelUserFromKeyRadioReq.DeviceType = _tastieraDatas.CodeDevice;
                            _rollerMessageCancelUserFromKeyRadioReq.UserId = _tastieraDatasFromUsers[_i].UserId;
-                           _rollerError = RollerDriver.MessageCancelUser(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
+                           _rollerError = RollerDriver.MessageCancelUser(formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
                            _errorCode = _rollerError.error;
                            if (_errorCode == _successCode)
                            {
@@ -2376,7 +2376,7 @@ namespace Roller.ralvitra_forms
                      _rollerDownloadCustomKeyRadioReq.RangeButtonCode8 = _tastieraDatas.RangeButtonCode8;
                      _rollerDownloadCustomKeyRadioReq.RangeButtonCode9 = _tastieraDatas.RangeButtonCode9;
 
-                     _rollerError = RollerDriver.MessageDownloadKeyRadio(Roller.ralvitra_forms.formMain.UsbPort, _rollerDownloadCustomKeyRadioReq);
+                     _rollerError = RollerDriver.MessageDownloadKeyRadio(formMain.UsbPort, _rollerDownloadCustomKeyRadioReq);
                      _errorCode = _rollerError.error;
                      if (_errorCode == _successCode)
                      {
@@ -2417,7 +2417,7 @@ namespace Roller.ralvitra_forms
                      _rollerDownloadStandKeyRadioReq.RangeButtonCode8 = _tastieraDatas.RangeButtonCode8;
                      _rollerDownloadStandKeyRadioReq.RangeButtonCode9 = _tastieraDatas.RangeButtonCode9;
 
-                     _rollerError = RollerDriver.MessageDownloadKeyRadio(Roller.ralvitra_forms.formMain.UsbPort, _rollerDownloadStandKeyRadioReq);
+                     _rollerError = RollerDriver.MessageDownloadKeyRadio(formMain.UsbPort, _rollerDownloadStandKeyRadioReq);
                      _errorCode = _rollerError.error;
                      if (_errorCode == _successCode)
                      {
@@ -2438,7 +2438,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _tastieraDatas.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
                }
 
@@ -2501,7 +2501,7 @@ namespace Roller.ralvitra_forms
             {
                numeroCancellazioni = _xpDatasFromCard.Length;
             }
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                #region Stabilisco il seriale
@@ -2512,7 +2512,7 @@ namespace Roller.ralvitra_forms
 
                MessageSerialNumberNoLayerCounterRequest _rollerMessageNolayerSerialNumberReq = new MessageSerialNumberNoLayerCounterRequest();
                _rollerMessageNolayerSerialNumberReq.DeviceType = _xpDatas.CodeDevice;
-               _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageNolayerSerialNumberReq);
+               _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageNolayerSerialNumberReq);
                _errorCode = _rollerError.error;
                UpdateProgressBar(33, "");
                if (_errorCode == _successCode)
@@ -2560,7 +2560,7 @@ namespace Roller.ralvitra_forms
                               MessageCancelSerialNumberFromRxXpRequest _rollerMessageCancelSerialNumberReq = new MessageCancelSerialNumberFromRxXpRequest();
                               _rollerMessageCancelSerialNumberReq.DeviceType = _xpDatas.CodeDevice;
                               _rollerMessageCancelSerialNumberReq.SerialNumber = _xpDatasFromCard[_i].SerialNumber;
-                              _rollerError = RollerDriver.MessageCancelSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageCancelSerialNumberReq);
+                              _rollerError = RollerDriver.MessageCancelSerialNumber(formMain.UsbPort, _rollerMessageCancelSerialNumberReq);
                               _errorCode = _rollerError.error;
                               if (_errorCode == _successCode)
                               {
@@ -2575,7 +2575,7 @@ namespace Roller.ralvitra_forms
                               _rollerXpFromCardReq.Frequence = _xpDatasFromCard[_i].Frequence;
                               _rollerXpFromCardReq.Name = _xpDatasFromCard[_i].Name;
                               _rollerXpFromCardReq.ComandType = _xpDatasFromCard[_i].ComandType;
-                              _rollerError = RollerDriver.MessageDownloadDataXp(Roller.ralvitra_forms.formMain.UsbPort, _rollerXpFromCardReq);
+                              _rollerError = RollerDriver.MessageDownloadDataXp(formMain.UsbPort, _rollerXpFromCardReq);
                               _errorCode = _rollerError.error;
                               if (_errorCode == _successCode)
                               {
@@ -2618,7 +2618,7 @@ namespace Roller.ralvitra_forms
                      _rollerCustomDownloadDataXpReq.ProgressiveType = _xpDatas.ProgressiveType;
                      _rollerCustomDownloadDataXpReq.Typology = _xpDatas.Typology;
 
-                     _rollerError = RollerDriver.MessageDownloadDataXp(Roller.ralvitra_forms.formMain.UsbPort, _rollerCustomDownloadDataXpReq);
+                     _rollerError = RollerDriver.MessageDownloadDataXp(formMain.UsbPort, _rollerCustomDownloadDataXpReq);
                      _errorCode = _rollerError.error;
                   }
                   else
@@ -2630,7 +2630,7 @@ namespace Roller.ralvitra_forms
                      _rollerStandardDownloadDataXpReq.ToSerialNumber = _xpDatas.ToSerialNumber;
                      _rollerStandardDownloadDataXpReq.EnableButton = _xpDatas.EnableButton;
 
-                     _rollerError = RollerDriver.MessageDownloadDataXp(Roller.ralvitra_forms.formMain.UsbPort, _rollerStandardDownloadDataXpReq);
+                     _rollerError = RollerDriver.MessageDownloadDataXp(formMain.UsbPort, _rollerStandardDownloadDataXpReq);
                      _errorCode = _rollerError.error;
                   }
                }
@@ -2643,7 +2643,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _xpDatas.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
                }
 
@@ -2698,7 +2698,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                UpdateProgressBar(50, "");
@@ -2709,7 +2709,7 @@ namespace Roller.ralvitra_forms
                MessageRecordsInMemoryRequest _rollerRecordsInMemoryReq = new MessageRecordsInMemoryRequest();
                _rollerRecordsInMemoryReq.ComandType = 237;
                _rollerRecordsInMemoryReq.DeviceType = _rxDatasFromXpTx[0].CodeDevice;
-               _rollerError = RollerDriver.MessageRecordsInMemory(Roller.ralvitra_forms.formMain.UsbPort, _rollerRecordsInMemoryReq);
+               _rollerError = RollerDriver.MessageRecordsInMemory(formMain.UsbPort, _rollerRecordsInMemoryReq);
                _errorCode = _rollerError.error;
                if (_errorCode == _successCode)
                {
@@ -2730,7 +2730,7 @@ namespace Roller.ralvitra_forms
                            _downloadRxFromXpTxReq.OutCode2 = _rxDatasFromXpTx[_i].OutCode2;
                            _downloadRxFromXpTxReq.OutCode3 = _rxDatasFromXpTx[_i].OutCode3;
                            _downloadRxFromXpTxReq.OutCode4 = _rxDatasFromXpTx[_i].OutCode4;
-                           _rollerError = RollerDriver.MessageDownloadDataRx(Roller.ralvitra_forms.formMain.UsbPort, _downloadRxFromXpTxReq);
+                           _rollerError = RollerDriver.MessageDownloadDataRx(formMain.UsbPort, _downloadRxFromXpTxReq);
                            _errorCode = _rollerError.error;
                            if (_errorCode == _successCode)
                            {
@@ -2751,7 +2751,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _rxDatasFromXpTx[0].CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -2786,7 +2786,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                UpdateProgressBar(50, "");
@@ -2797,7 +2797,7 @@ namespace Roller.ralvitra_forms
                MessageRecordsInMemoryRequest _rollerRecordsInMemoryReq = new MessageRecordsInMemoryRequest();
                _rollerRecordsInMemoryReq.ComandType = 237;
                _rollerRecordsInMemoryReq.DeviceType = _xpDatas.CodeDevice;
-               _rollerError = RollerDriver.MessageRecordsInMemory(Roller.ralvitra_forms.formMain.UsbPort, _rollerRecordsInMemoryReq);
+               _rollerError = RollerDriver.MessageRecordsInMemory(formMain.UsbPort, _rollerRecordsInMemoryReq);
                _errorCode = _rollerError.error;
                if (_errorCode == _successCode)
                {
@@ -2813,7 +2813,7 @@ namespace Roller.ralvitra_forms
                            _rollerXpFromCardReq.Frequence = _xpDatasFromCard[_i].Frequence;
                            _rollerXpFromCardReq.Name = _xpDatasFromCard[_i].Name;
                            _rollerXpFromCardReq.ComandType = _xpDatasFromCard[_i].ComandType;
-                           _rollerError = RollerDriver.MessageDownloadDataXp(Roller.ralvitra_forms.formMain.UsbPort, _rollerXpFromCardReq);
+                           _rollerError = RollerDriver.MessageDownloadDataXp(formMain.UsbPort, _rollerXpFromCardReq);
                            _errorCode = _rollerError.error;
                            if (_errorCode == _successCode)
                            {
@@ -2833,7 +2833,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _xpDatas.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -2872,7 +2872,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                UpdateProgressBar(25, "");
@@ -2883,7 +2883,7 @@ namespace Roller.ralvitra_forms
                MessageCancelSerialNumberFromRxXpRequest _rollerMessageCancelSerialNumberReq = new MessageCancelSerialNumberFromRxXpRequest();
                _rollerMessageCancelSerialNumberReq.DeviceType = _eraseSerialNumber.CodeDevice;
                _rollerMessageCancelSerialNumberReq.SerialNumber = _eraseSerialNumber.SerialNumber;
-               _rollerError = RollerDriver.MessageCancelSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageCancelSerialNumberReq);
+               _rollerError = RollerDriver.MessageCancelSerialNumber(formMain.UsbPort, _rollerMessageCancelSerialNumberReq);
                _errorCode = _rollerError.error;
                if (_errorCode == _successCode)
                {
@@ -2892,7 +2892,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _eraseSerialNumber.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -2927,7 +2927,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                UpdateProgressBar(25, "");
@@ -2938,7 +2938,7 @@ namespace Roller.ralvitra_forms
                MessageCancelUserFromKeyRadioRequest _rollerMessageCancelUserFromKeyRadioReq = new MessageCancelUserFromKeyRadioRequest();
                _rollerMessageCancelUserFromKeyRadioReq.DeviceType = _eraseUserId.CodeDevice;
                _rollerMessageCancelUserFromKeyRadioReq.UserId = _eraseUserId.UserId;
-               _rollerError = RollerDriver.MessageCancelUser(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
+               _rollerError = RollerDriver.MessageCancelUser(formMain.UsbPort, _rollerMessageCancelUserFromKeyRadioReq);
                _errorCode = _rollerError.error;
                if (_errorCode == _successCode)
                {
@@ -2947,7 +2947,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _eraseUserId.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -2986,7 +2986,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                UpdateProgressBar(3, "");
@@ -2995,7 +2995,7 @@ namespace Roller.ralvitra_forms
                #region Aggiornamento versione
                MessageWriteFirmwareVersionRequest _rollerWriteFirmwareVersionReq = new MessageWriteFirmwareVersionRequest();
                _rollerWriteFirmwareVersionReq.Version = _writeFirmware.NewVersion;
-               _rollerError = RollerDriver.WriteFirmwareVersion(Roller.ralvitra_forms.formMain.UsbPort, _rollerWriteFirmwareVersionReq);
+               _rollerError = RollerDriver.WriteFirmwareVersion(formMain.UsbPort, _rollerWriteFirmwareVersionReq);
                _errorCode = _rollerError.error;
                #endregion
 
@@ -3022,7 +3022,7 @@ namespace Roller.ralvitra_forms
                         _rollerWriteFirmwareReq.Data6 = _writeFirmwareDatas[_i].Data6;
                         _rollerWriteFirmwareReq.Data7 = _writeFirmwareDatas[_i].Data7;
                         _rollerWriteFirmwareReq.Data8 = _writeFirmwareDatas[_i].Data8;
-                        _rollerError = RollerDriver.WriteFirmware(Roller.ralvitra_forms.formMain.UsbPort, _rollerWriteFirmwareReq);
+                        _rollerError = RollerDriver.WriteFirmware(formMain.UsbPort, _rollerWriteFirmwareReq);
                         _errorCode = _rollerError.error;
                         if (_errorCode == _successCode)
                         {
@@ -3042,7 +3042,7 @@ namespace Roller.ralvitra_forms
 
                   UpdateProgressBar(99, "");
                   MessageUnLinkConsolleRequest _rollerUnLinkConsolleReq = new MessageUnLinkConsolleRequest();
-                  _rollerError = RollerDriver.ExitFromBootloader(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkConsolleReq);
+                  _rollerError = RollerDriver.ExitFromBootloader(formMain.UsbPort, _rollerUnLinkConsolleReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
@@ -3077,7 +3077,7 @@ namespace Roller.ralvitra_forms
          try
          {
             UpdateProgressBar(2, "");
-            _errorCode = ralvitra_class.ralvitraGenerale.Link(Roller.ralvitra_forms.formMain.UsbPort);
+            _errorCode = ralvitra_class.ralvitraGenerale.Link(formMain.UsbPort);
             if (_errorCode == _successCode)
             {
                UpdateProgressBar(25, "");
@@ -3085,7 +3085,7 @@ namespace Roller.ralvitra_forms
 
                MessageSerialNumberNoLayerCounterRequest _rollerMessageNolayerCounterSerialNumberReq = new MessageSerialNumberNoLayerCounterRequest();
                _rollerMessageNolayerCounterSerialNumberReq.DeviceType = _testRange.CodeDevice;
-               _rollerError = RollerDriver.RequestSerialNumber(Roller.ralvitra_forms.formMain.UsbPort, _rollerMessageNolayerCounterSerialNumberReq);
+               _rollerError = RollerDriver.RequestSerialNumber(formMain.UsbPort, _rollerMessageNolayerCounterSerialNumberReq);
                _errorCode = _rollerError.error;
                UpdateProgressBar(33, "");
                if (_errorCode == _successCode)
@@ -3118,7 +3118,7 @@ namespace Roller.ralvitra_forms
                   _rollerCheckRangeKeyRadioReq.Frequence = _testRange.Frequence;
                   _rollerCheckRangeKeyRadioReq.RangeFrom = _testRange.RangeFrom;
                   _rollerCheckRangeKeyRadioReq.RangeTo = _testRange.RangeTo;
-                  _rollerError = RollerDriver.MessageCheckRangeKeyRadio(Roller.ralvitra_forms.formMain.UsbPort, _rollerCheckRangeKeyRadioReq);
+                  _rollerError = RollerDriver.MessageCheckRangeKeyRadio(formMain.UsbPort, _rollerCheckRangeKeyRadioReq);
                   _errorCode = _rollerError.error;
                   if (_errorCode == _successCode)
                   {
@@ -3137,7 +3137,7 @@ namespace Roller.ralvitra_forms
                   UpdateProgressBar(99, "");
                   MessageUnLinkDeviceRequest _rollerUnLinkDeviceReq = new MessageUnLinkDeviceRequest();
                   _rollerUnLinkDeviceReq.DeviceType = _testRange.CodeDevice;
-                  _rollerError = RollerDriver.UnLinkDevice(Roller.ralvitra_forms.formMain.UsbPort, _rollerUnLinkDeviceReq);
+                  _rollerError = RollerDriver.UnLinkDevice(formMain.UsbPort, _rollerUnLinkDeviceReq);
                   _errorCode = _rollerError.error;
 
                   #endregion
