@@ -1355,7 +1355,7 @@ namespace Roller.ralvitra_forms
                }
                else
                {
-                  if (_cercaNumeroSeriale.CodeDevice == 4 || _cercaNumeroSeriale.CodeDevice == 5 || _cercaNumeroSeriale.CodeDevice == 11)
+                  if (_cercaNumeroSeriale.CodeDevice == 4 || _cercaNumeroSeriale.CodeDevice == 5 || _cercaNumeroSeriale.CodeDevice == 11 || _cercaNumeroSeriale.CodeDevice == 12)
                   {
                      MessageSerialNumberNoLayerCounterRequest _rollerMessageNoLayerCounterSerialNumberReq1 = new MessageSerialNumberNoLayerCounterRequest();
                      _rollerMessageNoLayerCounterSerialNumberReq1.DeviceType = _cercaNumeroSeriale.CodeDevice;
