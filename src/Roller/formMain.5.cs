@@ -45,8 +45,8 @@ namespace Roller
             GlobalizeApp();
 
             // dati di riferimento
-            dsDatas.ReadXml(Path.Combine(Application.StartupPath, "dati", "dsDatas.xml"));
-            dsCap.ReadXml(Path.Combine(Application.StartupPath, "dati", "dsCap.xml"));
+            dsDatas.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dati", "dsDatas.xml"));
+            dsCap.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "dati", "dsCap.xml"));
             _categorie = dsDatas.dtCategory.Rows;
             _dispositivi = dsDatas.dtDevice.Rows;
 
@@ -85,7 +85,7 @@ namespace Roller
             openFileDialog1.FileName = "";
             openFileDialog1.Filter = rm.GetString("0430") + " (*." + estensione + ")|*." + estensione;
             openFileDialog1.DefaultExt = estensione;
-            openFileDialog1.InitialDirectory = Path.Combine(Application.StartupPath, "projects");
+            openFileDialog1.InitialDirectory = Path.Combine(Application.StartupPath, "Projects");
             saveFileDialog1.Filter = openFileDialog1.Filter;
             saveFileDialog1.DefaultExt = estensione;
             saveFileDialog1.InitialDirectory = openFileDialog1.InitialDirectory;
