@@ -57,6 +57,14 @@ namespace Roller.ralvitra_class
         public Impianto(String _strid, String _strname) : base(_strid, _strname)
         {
         }
+
+        /// <summary>
+        /// L'Id: formTipologieRicevitori legge SelectedValue.ToString() già quando la combo riceve il DataSource, prima del ValueMember
+        /// </summary>
+        public override String ToString()
+        {
+            return this.Id;
+        }
     }
 
     /// <summary>
