@@ -1,0 +1,205 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using Roller.ralvitra_forms;
+using Xunit;
+
+namespace Roller.Tests
+{
+    /// <summary>Job 7 (plants) and job 11 (receiver typologies of a customised plant)</summary>
+    public class ImpiantiTests
+    {
+        static formMain F
+        {
+            get { return Programma.Finestra; }
+        }
+
+        static TreeView Albero
+        {
+            get { return Programma.Campo<TreeView>(F, "elencoTreeView"); }
+        }
+
+        /// <summary>Runs a click once the answer that makes it has returned, so the dialog it opens is answered by the next step</summary>
+        static void Dopo(Control c, Action a)
+        {
+            c.BeginInvoke(a);
+        }
+
+        static void Clicca(Form f, string pulsante)
+        {
+            Programma.Campo<Button>(f, pulsante).PerformClick();
+        }
+
+        /// <summary>A plant through Inserisci → Impianto, with only its name (and the customised tick)</summary>
+        static int NuovoImpianto(string nome, bool personalizzato)
+        {
+            using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
+            {
+                Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = nome;
+                Programma.Campo<CheckBox>(d, "personalizzatoCheckBox").Checked = personalizzato;
+                Clicca(d, "okButton");
+            }))
+            {
+                F.AggiungiNuovo("impianto", "");
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+            return (int)formMain.ds.dtImpianti.Rows[formMain.ds.dtImpianti.Rows.Count - 1]["Id"];
+        }
+
+        static void Seleziona(DataGridView griglia, int riga)
+        {
+            griglia.ClearSelection();
+            griglia.CurrentCell = griglia.Rows[riga].Cells[1];
+            griglia.Rows[riga].Selected = true;
+        }
+
+        [Fact]
+        public void AddsAPlantWithAddressCustomerAndOperators()
+        {
+            Programma.NuovoProgetto();
+            formMain.ds.dtUtenti.AdddtUtentiRow("Mario", "Rossi", "", "", "", "", "", "", "", "", "", "", DateTime.Now, "", "", "", 0u);
+            string[] comuniMilano = null;
+
+            using (Modale m = new Modale()
+                .Poi<formNuovoImpianto>(d =>
+                {
+                    Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Condominio";
+                    ComboBox stato = Programma.Campo<ComboBox>(d, "statoComboBox");
+                    // the first change after Load is the one the form's _saltaAvvioStato flag skips
+                    stato.SelectedIndex = 1;
+                    stato.SelectedIndex = 0;
+                    ComboBox provincia = Programma.Campo<ComboBox>(d, "provinciaComboBox");
+                    provincia.SelectedIndex = Enumerable.Range(0, provincia.Items.Count).First(i => provincia.GetItemText(provincia.Items[i]) == "MI");
+                    ComboBox comune = Programma.Campo<ComboBox>(d, "comuneComboBox");
+                    comuniMilano = comune.Items.Cast<object>().Select(c => comune.GetItemText(c)).ToArray();
+                    comune.SelectedIndex = Array.IndexOf(comuniMilano, "Rho");
+                    Dopo(d, () => Clicca(d, "sfogliaClientiButton"));
+                })
+                .Poi<formListaRubrica>(r =>
+                {
+                    Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 0);
+                    Clicca(r, "okButton");
+                })
+                .Poi<formNuovoImpianto>(d => Dopo(d, () => Clicca(d, "sfogliaOperatoriButton")))
+                .Poi<formListaRubrica>(r =>
+                {
+                    Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 0);
+                    Clicca(r, "okButton");
+                })
+                .Poi<formNuovoImpianto>(d => Clicca(d, "okButton")))
+            {
+                F.AggiungiNuovo("impianto", "");
+                Assert.Equal(0, m.RisposteMancanti);
+                Assert.Equal(0, m.MessaggiInattesi);
+            }
+
+            Assert.Equal(new[] { "Milano", "Rho", "Sesto San Giovanni" }, comuniMilano);
+            DataRow impianto = formMain.ds.dtImpianti.Rows[0];
+            Assert.Equal(new object[] { "Condominio", "Italia", "MI", "Rho", "1", formMain.ds.dtUtenti.Rows[0]["Id"].ToString() },
+                new[] { impianto["Nome"], impianto["Stato"], impianto["Provincia"], impianto["Comune"], impianto["Cliente"], impianto["Operatore"] });
+            Assert.Equal("Condominio", Albero.Nodes["impianti"].Nodes["impianto:" + impianto["Id"]].Text);
+        }
+
+        [Fact]
+        public void EditsAPlantFromItsGrid()
+        {
+            Programma.NuovoProgetto();
+            int id = NuovoImpianto("Villa", false);
+            Albero.SelectedNode = Albero.Nodes["impianti"];
+            Seleziona(F.impiantiDataGridView, 0);
+
+            using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
+            {
+                Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Villa Rosa";
+                Clicca(d, "okButton");
+            }))
+            {
+                Programma.Chiama(F, "impiantiDataGridView_DoubleClick", F.impiantiDataGridView, EventArgs.Empty);
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+
+            Assert.Equal(1, formMain.ds.dtImpianti.Rows.Count);
+            Assert.Equal("Villa Rosa", formMain.ds.dtImpianti.Rows[0]["Nome"]);
+            Assert.Equal("Villa Rosa", Albero.Nodes["impianti"].Nodes["impianto:" + id].Text);
+        }
+
+        [Fact]
+        public void AProtectedPlantOpensOnlyWithItsPassword()
+        {
+            Programma.NuovoProgetto();
+            using (Modale m = new Modale()
+                .Poi<formNuovoImpianto>(d =>
+                {
+                    Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Banca";
+                    // the form's constructor hides this tick box; its handler is the one that sets the password
+                    Dopo(d, () => Programma.Campo<CheckBox>(d, "passwordCheckBox").Checked = true);
+                })
+                .Poi<formModificaPassword>(p =>
+                {
+                    p.passwordTextBox.Text = "4321";
+                    p.ripetiPasswordTextBox.Text = "4321";
+                    Clicca(p, "okButton");
+                })
+                .Poi<formNuovoImpianto>(d => Clicca(d, "okButton")))
+            {
+                F.AggiungiNuovo("impianto", "");
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+            Assert.Equal("4321", formMain.ds.dtImpianti.Rows[0]["Key"]);
+            TreeNode impianto = Albero.Nodes["impianti"].Nodes[0];
+            Albero.Nodes["impianti"].Expand();
+
+            using (Modale m = new Modale()
+                .Poi<formModificaPassword>(p =>
+                {
+                    p.passwordTextBox.Text = "1111";
+                    Dopo(p, () => Clicca(p, "okButton"));
+                })
+                .Messaggio(DialogResult.OK)
+                .Poi<formModificaPassword>(p => Clicca(p, "annullaButton")))
+            {
+                impianto.Expand();
+                Assert.Equal(0, m.RisposteMancanti);
+                Assert.Equal(0, m.MessaggiInattesi);
+            }
+            Assert.False(impianto.IsExpanded);
+
+            using (Modale m = new Modale().Poi<formModificaPassword>(p =>
+            {
+                p.passwordTextBox.Text = "4321";
+                Clicca(p, "okButton");
+            }))
+            {
+                impianto.Expand();
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+            Assert.True(impianto.IsExpanded);
+        }
+
+        [Fact]
+        public void NamesTheReceiverTypologiesOfACustomisedPlant()
+        {
+            Programma.NuovoProgetto();
+            int id = NuovoImpianto("Hotel", true);
+            Albero.SelectedNode = Albero.Nodes["impianti"].Nodes["impianto:" + id];
+
+            using (Modale m = new Modale().Poi<formTipologieRicevitori>(t =>
+            {
+                DataGridView tipologie = Programma.Campo<DataGridView>(t, "tipologieDataGridView");
+                tipologie.Rows[0].Cells[1].Value = "Cancelli";
+                Clicca(t, "okButton");
+            }))
+            {
+                F.AggiungiNuovo("tipologie", "");
+                Assert.Equal(0, m.RisposteMancanti);
+                Assert.Equal(0, m.MessaggiInattesi);
+            }
+
+            DataRow[] tipologia = formMain.ds.dtTipologia.Select("Impianto = '" + id + "' AND Code = 1");
+            Assert.Equal("Cancelli", tipologia[0]["Nome"]);
+            TreeNode ricevitori = Albero.Nodes["impianti"].Nodes["impianto:" + id].Nodes["categoria:0020"];
+            Assert.Equal("Cancelli", ricevitori.Nodes["tipologia:1"].Text);
+        }
+    }
+}

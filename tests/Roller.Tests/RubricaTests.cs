@@ -1,0 +1,155 @@
+using System;
+using System.Windows.Forms;
+using Roller.dati;
+using Roller.ralvitra_forms;
+using Xunit;
+
+namespace Roller.Tests
+{
+    /// <summary>Job 8: customers and operators</summary>
+    public class RubricaTests : IDisposable
+    {
+        public RubricaTests()
+        {
+            DimenticaMessaggiChiusi();
+        }
+
+        public void Dispose()
+        {
+            DimenticaMessaggiChiusi();
+        }
+
+        /// <summary>
+        /// Mono keeps a closed MessageBox among its owner's OwnedForms, and formMain's handlers
+        /// that check OwnedForms.Length == 0 (nuovo_Click, Associa, Elimina) then do nothing
+        /// </summary>
+        static void DimenticaMessaggiChiusi()
+        {
+            foreach (Form f in F.OwnedForms)
+            {
+                if (!f.Visible)
+                {
+                    F.RemoveOwnedForm(f);
+                    f.Dispose();
+                }
+            }
+        }
+
+        static formMain F
+        {
+            get { return Programma.Finestra; }
+        }
+
+        static TreeView Albero
+        {
+            get { return Programma.Campo<TreeView>(F, "elencoTreeView"); }
+        }
+
+        static void Clicca(Form f, string pulsante)
+        {
+            Programma.Campo<Button>(f, pulsante).PerformClick();
+        }
+
+        static void Seleziona(DataGridView griglia, int riga)
+        {
+            griglia.ClearSelection();
+            griglia.CurrentCell = griglia.Rows[riga].Cells[1];
+            griglia.Rows[riga].Selected = true;
+        }
+
+        /// <summary>Inserisci → Cliente/Operatore with a name and a surname</summary>
+        static void NuovoContatto(string tipo, string nome, string cognome)
+        {
+            using (Modale m = new Modale().Poi<formNuovoCliente>(c =>
+            {
+                Programma.Campo<TextBox>(c, "nomeTextBox").Text = nome;
+                Programma.Campo<TextBox>(c, "cognomeTextBox").Text = cognome;
+                Clicca(c, "okButton");
+            }))
+            {
+                F.AggiungiNuovo(tipo, "");
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+        }
+
+        /// <summary>Double-click on a row of the address book grid, changing the surname</summary>
+        static void CambiaCognome(int riga, string cognome)
+        {
+            Seleziona(F.clientiDataGridView, riga);
+            using (Modale m = new Modale().Poi<formNuovoCliente>(c =>
+            {
+                Programma.Campo<TextBox>(c, "cognomeTextBox").Text = cognome;
+                Clicca(c, "okButton");
+            }))
+            {
+                Programma.Chiama(F, "clientiDataGridView_DoubleClick", F.clientiDataGridView, EventArgs.Empty);
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+        }
+
+        [Fact]
+        public void AddsAndEditsACustomer()
+        {
+            Programma.NuovoProgetto();
+            Albero.SelectedNode = Albero.Nodes["clienti"];
+
+            NuovoContatto("cliente", "Luca", "Bianchi");
+            Assert.Equal(2, formMain.ds.dtClienti.Rows.Count);
+            Assert.Equal(2, F.clientiDataGridView.Rows.Count);
+            Assert.Equal("Bianchi", F.clientiDataGridView.Rows[1].Cells[2].Value);
+
+            CambiaCognome(1, "Verdi");
+            Assert.Equal(new object[] { "Luca", "Verdi" }, new[] { formMain.ds.dtClienti.Rows[1]["Nome"], formMain.ds.dtClienti.Rows[1]["Cognome"] });
+        }
+
+        [Fact]
+        public void EditingAnOperatorKeepsItsChanges()
+        {
+            Programma.NuovoProgetto();
+            Albero.SelectedNode = Albero.Nodes["operatori"];
+
+            NuovoContatto("operatore", "Anna", "Neri");
+            Assert.Equal(1, F.clientiDataGridView.Rows.Count);
+            CambiaCognome(0, "Gialli");
+
+            Assert.Equal(1, formMain.ds.dtUtenti.Rows.Count);
+            Assert.Equal("Gialli", formMain.ds.dtUtenti.Rows[0]["Cognome"]);
+        }
+
+        [Fact]
+        public void TheAdministratorAndACustomerOfAKeypadAreNotDeleted()
+        {
+            Programma.NuovoProgetto();
+            using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
+            {
+                Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Ufficio";
+                Clicca(d, "okButton");
+            }).Poi<formNuovo>(n => Clicca(n, "okButton")))
+            {
+                F.AggiungiNuovo("impianto", "");
+                Albero.SelectedNode = Albero.Nodes["impianti"].Nodes[0].Nodes["categoria:0274"];
+                Programma.Chiama(F, "nuovo_Click", F, EventArgs.Empty);
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+            NuovoContatto("cliente", "Luca", "Bianchi");
+            // the customer is a user of the keypad (as its property sheet adds it)
+            ((dsProgetto.dtFlagUtentiTastieraDataTable)formMain.ds.Tables["dtFlagUtentiTastiera_" + formMain.ds.dtTastiera.Rows[0]["Id"]])
+                .AdddtFlagUtentiTastieraRow(2, 2, 0, true, true, true, true, true, true, true, true, true, false, 0, "");
+            Albero.SelectedNode = Albero.Nodes["clienti"];
+
+            for (int riga = 0; riga < 2; riga++)
+            {
+                Seleziona(F.clientiDataGridView, riga);
+                using (Modale m = new Modale().Messaggio(DialogResult.Yes).Messaggio(DialogResult.OK))
+                {
+                    Programma.Chiama(F, "EliminaOggettoSelezionato");
+                    Assert.Equal(0, m.RisposteMancanti);
+                    Assert.Equal(0, m.MessaggiInattesi);
+                }
+                DimenticaMessaggiChiusi();
+            }
+
+            Assert.Equal(2, formMain.ds.dtClienti.Rows.Count);
+        }
+    }
+}
