@@ -74,6 +74,18 @@ namespace Roller
             elencoTreeView.BeforeExpand += new TreeViewCancelEventHandler(elencoTreeView_BeforeExpand);
             deviceDataGridView.CellFormatting += new DataGridViewCellFormattingEventHandler(deviceDataGridView_CellFormatting);
             deviceDataGridView.DataError += new DataGridViewDataErrorEventHandler(deviceDataGridView_DataError);
+            // sotto Mono una finestra di messaggio chiusa resta tra le OwnedForms, e i comandi
+            // che richiedono OwnedForms.Length == 0 (aggiungi, associa, elimina) non farebbero più nulla
+            Application.Idle += delegate
+            {
+                foreach (Form f in OwnedForms)
+                {
+                    if (!f.Visible)
+                    {
+                        RemoveOwnedForm(f);
+                    }
+                }
+            };
 
             // ricerca
             findToolStripComboBox.Items.Add(rm.GetString("0425"));
