@@ -8,6 +8,7 @@ using Xunit;
 namespace Roller.Tests
 {
     /// <summary>Job 9 (devices of a plant) and job 10 (associating devices)</summary>
+    [Collection("Programma")]
     public class DispositiviTests : IDisposable
     {
         public DispositiviTests()

@@ -7,6 +7,7 @@ using Xunit;
 
 namespace Roller.Tests
 {
+    [Collection("Programma")]
     public class DriverTests : IDisposable
     {
         const string Consolle = "Roller Consolle";

@@ -3,6 +3,7 @@ using Xunit;
 
 namespace Roller.Tests
 {
+    [Collection("Programma")]
     public class FinestraPrincipaleTests
     {
         [Fact]

@@ -8,6 +8,7 @@ using Xunit;
 namespace Roller.Tests
 {
     /// <summary>Job 7 (plants) and job 11 (receiver typologies of a customised plant)</summary>
+    [Collection("Programma")]
     public class ImpiantiTests
     {
         static formMain F

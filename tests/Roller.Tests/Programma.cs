@@ -27,6 +27,18 @@ namespace Roller.Tests
             }
         }
 
+        /// <summary>Closes and disposes the main window, unsaved changes dropped</summary>
+        public static void Chiudi()
+        {
+            if (_finestra != null)
+            {
+                _finestra.progettoDaSalvare = false;
+                _finestra.Close();
+                _finestra.Dispose();
+                _finestra = null;
+            }
+        }
+
         /// <summary>A new empty project, through Progetto → Nuovo, saved as a temporary file</summary>
         public static void NuovoProgetto()
         {
@@ -63,6 +75,26 @@ namespace Roller.Tests
             {
                 throw e.InnerException;
             }
+        }
+    }
+}
+
+namespace Roller.Tests
+{
+    /// <summary>
+    /// Every test class runs in this one collection, so that the main window is closed and
+    /// disposed once all have run (left to the finalizers, its controls break the domain's unload)
+    /// </summary>
+    [Xunit.CollectionDefinition("Programma")]
+    public class ProgrammaCollection : Xunit.ICollectionFixture<ChiusuraProgramma>
+    {
+    }
+
+    public sealed class ChiusuraProgramma : IDisposable
+    {
+        public void Dispose()
+        {
+            Programma.Chiudi();
         }
     }
 }

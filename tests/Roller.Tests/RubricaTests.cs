@@ -7,6 +7,7 @@ using Xunit;
 namespace Roller.Tests
 {
     /// <summary>Job 8: customers and operators</summary>
+    [Collection("Programma")]
     public class RubricaTests : IDisposable
     {
         public RubricaTests()
