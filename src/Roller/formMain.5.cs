@@ -328,6 +328,11 @@ namespace Roller
             {
                 _nomeProgetto = openFileDialog1.FileName;
                 ApriProgettoDirect();
+                if (!progettoAperto)
+                {
+                    // file rifiutato: nessun progetto, nessun nome
+                    _nomeProgetto = "";
+                }
             }
         }
 

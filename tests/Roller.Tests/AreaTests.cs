@@ -12,6 +12,7 @@ using Xunit;
 namespace Roller.Tests
 {
     /// <summary>The work area: search, columns and views, help, deleting devices, texts and reference data</summary>
+    [Collection("Programma")]
     public class AreaTests : IDisposable
     {
         public void Dispose()

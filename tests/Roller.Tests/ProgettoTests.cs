@@ -12,6 +12,7 @@ using Xunit;
 namespace Roller.Tests
 {
     /// <summary>Open, save, save as, close and exit a project; its backup; the company data</summary>
+    [Collection("Programma")]
     public class ProgettoTests : IDisposable
     {
         public void Dispose()
