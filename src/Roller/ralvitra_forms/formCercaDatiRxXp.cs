@@ -1235,6 +1235,7 @@ namespace Roller.ralvitra_forms
 								formProgressivo._tastieraDatas.NoBase = true; //non verifico se la base è alimentata
 								formProgressivo._tastieraDatas.Completa = true; //lanciare il download del progressivo completo
 								formProgressivo._tastieraDatas.CodeDevice = (byte)drDevice[0]["Code"];
+								formProgressivo._tastieraDatas.SerialNumber = 0; //il seriale si legge dalla tastiera sulla consolle
 								formProgressivo._typeDevice = "DownloadTastiera";
 								if (frmProg.ShowDialog(this) == DialogResult.OK)
 								{
