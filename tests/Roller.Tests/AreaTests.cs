@@ -17,7 +17,7 @@ namespace Roller.Tests
     {
         public void Dispose()
         {
-            ProgettoTests.LiberaFinestra();
+            Programma.Libera();
         }
 
         [Fact]
@@ -140,7 +140,7 @@ namespace Roller.Tests
                 Programma.Chiama(f, "elimina_Click", f, EventArgs.Empty);
                 Assert.Equal(DialogResult.Yes, Assert.Single(m.MessaggiRisposti));
             }
-            ProgettoTests.LiberaFinestra();
+            Programma.Libera();
         }
 
         [Fact]

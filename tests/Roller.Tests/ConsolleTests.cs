@@ -13,6 +13,7 @@ namespace Roller.Tests
     /// The jobs of the start page's area list that talk to the console: settings, reading a serial
     /// number, resetting a device, reading and editing the records held in a device.
     /// </summary>
+    [Collection("Programma")]
     public class ConsolleTests : IDisposable
     {
         // codice che la consolle simulata restituisce al Link (stubs/FTD2XX_NET)
@@ -20,7 +21,7 @@ namespace Roller.Tests
 
         public ConsolleTests()
         {
-            Sorveglia();
+            Programma.Libera();
             Programma.NuovoProgetto();
             Environment.SetEnvironmentVariable("ROLLER_CONSOLE", (string)Impostazioni["UsbDescription"]);
             formMain.UsbPort = RollerDriver.GetMyFtdiSerialUsbPort(formMain.UsbPort, (string)Impostazioni["UsbDescription"]);
@@ -30,52 +31,7 @@ namespace Roller.Tests
         {
             Environment.SetEnvironmentVariable("ROLLER_CONSOLE", null);
             formMain.UsbPort = UInt32.MaxValue;
-            LiberaViste();
-        }
-
-        /// <summary>
-        /// Mono leaves a dialog shown with ShowDialog(owner) pointing at its owner (and keeps a message box
-        /// among its owner's OwnedForms); left to the finalizer, such a dialog lays its owner out from the
-        /// finalizer thread and can bring the run down. The forms seen open during a test are disposed at its end.
-        /// </summary>
-        readonly System.Windows.Forms.Timer _sorveglianza = new System.Windows.Forms.Timer();
-        readonly List<Form> _viste = new List<Form>();
-
-        void Sorveglia()
-        {
-            _sorveglianza.Interval = 10;
-            _sorveglianza.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f != Programma.Finestra && !_viste.Contains(f)) _viste.Add(f);
-                }
-            };
-            _sorveglianza.Start();
-        }
-
-        void LiberaViste()
-        {
-            _sorveglianza.Stop();
-            _sorveglianza.Dispose();
-            for (int i = _viste.Count - 1; i >= 0; i--)
-            {
-                Libera(_viste[i]);
-                if (!_viste[i].Visible) _viste[i].Dispose();
-            }
-            Libera(Programma.Finestra);
-        }
-
-        static void Libera(Form proprietario)
-        {
-            foreach (Form chiusa in proprietario.OwnedForms)
-            {
-                if (!chiusa.Visible)
-                {
-                    Libera(chiusa);
-                    chiusa.Dispose();
-                }
-            }
+            Programma.Libera();
         }
 
         /// <summary>The program's Settings.Default (the class is internal to the program)</summary>

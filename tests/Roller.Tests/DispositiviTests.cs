@@ -13,28 +13,12 @@ namespace Roller.Tests
     {
         public DispositiviTests()
         {
-            DimenticaMessaggiChiusi();
+            Programma.Libera();
         }
 
         public void Dispose()
         {
-            DimenticaMessaggiChiusi();
-        }
-
-        /// <summary>
-        /// Mono keeps a closed MessageBox among its owner's OwnedForms, and formMain's handlers
-        /// that check OwnedForms.Length == 0 (nuovo_Click, Associa, Elimina) then do nothing
-        /// </summary>
-        static void DimenticaMessaggiChiusi()
-        {
-            foreach (Form f in F.OwnedForms)
-            {
-                if (!f.Visible)
-                {
-                    F.RemoveOwnedForm(f);
-                    f.Dispose();
-                }
-            }
+            Programma.Libera();
         }
 
         static formMain F

@@ -99,6 +99,7 @@ namespace Roller.Tests
         {
             _timer.Stop();
             _timer.Dispose();
+            Programma.Libera();
         }
     }
 }

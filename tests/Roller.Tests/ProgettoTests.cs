@@ -17,22 +17,7 @@ namespace Roller.Tests
     {
         public void Dispose()
         {
-            LiberaFinestra();
-        }
-
-        /// <summary>
-        /// Mono keeps a closed dialog shown with ShowDialog(owner) among the owner's OwnedForms, and formMain
-        /// adds and deletes only while it owns no form: the closed ones are let go
-        /// </summary>
-        internal static void LiberaFinestra()
-        {
-            foreach (Form chiusa in Programma.Finestra.OwnedForms)
-            {
-                if (!chiusa.Visible)
-                {
-                    Programma.Finestra.RemoveOwnedForm(chiusa);
-                }
-            }
+            Programma.Libera();
         }
 
         /// <summary>A plant through Inserisci → Impianto (formNuovoImpianto)</summary>
@@ -53,7 +38,7 @@ namespace Roller.Tests
         internal static void AggiungiDispositivi(string categoria, int quanti, string nome)
         {
             formMain f = Programma.Finestra;
-            LiberaFinestra();
+            Programma.Libera();
             f.elencoTreeView.SelectedNode = f.elencoTreeView.Nodes["impianti"].Nodes[0].Nodes["categoria:" + categoria];
             using (Modale m = new Modale().Poi<formNuovo>(n =>
             {

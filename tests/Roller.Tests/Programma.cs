@@ -13,6 +13,8 @@ namespace Roller.Tests
     public static class Programma
     {
         static formMain _finestra;
+        static readonly Timer _sorveglianza = new Timer();
+        static readonly System.Collections.Generic.List<Form> _viste = new System.Collections.Generic.List<Form>();
 
         public static formMain Finestra
         {
@@ -22,8 +24,42 @@ namespace Roller.Tests
                 {
                     _finestra = new formMain();
                     _finestra.Show();
+                    _sorveglianza.Interval = 10;
+                    _sorveglianza.Tick += delegate
+                    {
+                        foreach (Form f in Application.OpenForms)
+                        {
+                            if (f != _finestra && !_viste.Contains(f))
+                            {
+                                _viste.Add(f);
+                            }
+                        }
+                    };
+                    _sorveglianza.Start();
                 }
                 return _finestra;
+            }
+        }
+
+        /// <summary>
+        /// Disposes the dialogs and message boxes seen open that are closed now. Mono leaves a closed
+        /// message box among its owner's OwnedForms (formMain adds, associates and deletes only while it
+        /// owns no form), and a dialog left to the finalizer lays its owner out from the finalizer
+        /// thread, which can bring the run down.
+        /// </summary>
+        public static void Libera()
+        {
+            for (int i = _viste.Count - 1; i >= 0; i--)
+            {
+                if (!_viste[i].Visible)
+                {
+                    if (_viste[i].Owner != null)
+                    {
+                        _viste[i].Owner.RemoveOwnedForm(_viste[i]);
+                    }
+                    _viste[i].Dispose();
+                    _viste.RemoveAt(i);
+                }
             }
         }
 
@@ -32,6 +68,8 @@ namespace Roller.Tests
         {
             if (_finestra != null)
             {
+                _sorveglianza.Stop();
+                Libera();
                 _finestra.progettoDaSalvare = false;
                 _finestra.Close();
                 _finestra.Dispose();
@@ -43,6 +81,7 @@ namespace Roller.Tests
         public static void NuovoProgetto()
         {
             formMain f = Finestra;
+            Libera();
             f.progettoDaSalvare = false;
             f.ChiudiProgettoAttuale();
             string cartella = Path.Combine(Path.GetTempPath(), "roller-test-" + Guid.NewGuid().ToString("N"));

@@ -15,14 +15,14 @@ namespace Roller.Tests
     /// Job 15: a device programmed through the console from its property sheet, as
     /// formMain.VisualizzaPropertyDispositivo opens it.
     /// </summary>
+    [Collection("Programma")]
     public class SchedaDispositivoTests : IDisposable
     {
         int _impianto;
 
         public SchedaDispositivoTests()
         {
-            Sorveglia();
-            LiberaFinestra();
+            Programma.Libera();
             Programma.NuovoProgetto();
             using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
             {
@@ -39,7 +39,7 @@ namespace Roller.Tests
         public void Dispose()
         {
             Consolle(false);
-            LiberaViste();
+            Programma.Libera();
         }
 
         static formMain F
@@ -53,57 +53,6 @@ namespace Roller.Tests
             string descrizione = (string)((ApplicationSettingsBase)typeof(formMain).Assembly.GetType("Roller.Properties.Settings").GetProperty("Default").GetValue(null))["UsbDescription"];
             Environment.SetEnvironmentVariable("ROLLER_CONSOLE", elencata ? descrizione : null);
             formMain.UsbPort = elencata ? RollerDriver.GetMyFtdiSerialUsbPort(formMain.UsbPort, descrizione) : UInt32.MaxValue;
-        }
-
-        /// <summary>Mono keeps a closed message box among its owner's OwnedForms, and formMain adds and associates only while it owns no form</summary>
-        static void LiberaFinestra()
-        {
-            Libera(F);
-        }
-
-        /// <summary>
-        /// Mono leaves a dialog shown with ShowDialog(owner) pointing at its owner (and keeps a message box
-        /// among its owner's OwnedForms); left to the finalizer, such a dialog lays its owner out from the
-        /// finalizer thread and can bring the run down. The forms seen open during a test are disposed at its end.
-        /// </summary>
-        readonly System.Windows.Forms.Timer _sorveglianza = new System.Windows.Forms.Timer();
-        readonly List<Form> _viste = new List<Form>();
-
-        void Sorveglia()
-        {
-            _sorveglianza.Interval = 10;
-            _sorveglianza.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms)
-                {
-                    if (f != Programma.Finestra && !_viste.Contains(f)) _viste.Add(f);
-                }
-            };
-            _sorveglianza.Start();
-        }
-
-        void LiberaViste()
-        {
-            _sorveglianza.Stop();
-            _sorveglianza.Dispose();
-            for (int i = _viste.Count - 1; i >= 0; i--)
-            {
-                Libera(_viste[i]);
-                if (!_viste[i].Visible) _viste[i].Dispose();
-            }
-            Libera(Programma.Finestra);
-        }
-
-        static void Libera(Form proprietario)
-        {
-            foreach (Form chiusa in proprietario.OwnedForms)
-            {
-                if (!chiusa.Visible)
-                {
-                    Libera(chiusa);
-                    chiusa.Dispose();
-                }
-            }
         }
 
         static void Clicca(Form f, string pulsante)
@@ -149,7 +98,7 @@ namespace Roller.Tests
         /// <summary>A device through its category node, Aggiungi nuovo and formNuovo (first article); returns its Id</summary>
         int Aggiungi(string categoria, string nome)
         {
-            LiberaFinestra();
+            Programma.Libera();
             TreeView albero = Programma.Campo<TreeView>(F, "elencoTreeView");
             albero.SelectedNode = albero.Nodes["impianti"].Nodes["impianto:" + _impianto].Nodes["categoria:" + categoria];
             using (Modale m = new Modale().Poi<formNuovo>(n =>
@@ -167,7 +116,7 @@ namespace Roller.Tests
         /// <summary>The remote (in the grid) associated to the plant's receiver through Associa</summary>
         void Associa()
         {
-            LiberaFinestra();
+            Programma.Libera();
             Seleziona(F.deviceDataGridView, 0);
             using (Modale m = new Modale().Poi<formAssociaDispositivo>(a =>
             {
