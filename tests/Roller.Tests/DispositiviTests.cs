@@ -35,12 +35,6 @@ namespace Roller.Tests
         {
             get { return F.deviceDataGridView; }
         }
-
-        static void Clicca(Form f, string pulsante)
-        {
-            Programma.Campo<Button>(f, pulsante).PerformClick();
-        }
-
         /// <summary>A new project with one plant, through Inserisci → Impianto</summary>
         static int ProgettoConImpianto()
         {
@@ -48,7 +42,7 @@ namespace Roller.Tests
             using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
             {
                 Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Scuola";
-                Clicca(d, "okButton");
+                Programma.Clicca(d, "okButton");
             }))
             {
                 F.AggiungiNuovo("impianto", "");
@@ -70,7 +64,7 @@ namespace Roller.Tests
             using (Modale m = new Modale().Poi<formNuovo>(n =>
             {
                 Programma.Campo<MaskedTextBox>(n, "nomeTextBox").Text = nome;
-                Clicca(n, "okButton");
+                Programma.Clicca(n, "okButton");
             }))
             {
                 Programma.Chiama(F, "nuovo_Click", F, EventArgs.Empty);
@@ -78,14 +72,6 @@ namespace Roller.Tests
                 Assert.Equal(0, m.MessaggiInattesi);
             }
         }
-
-        static void Seleziona(DataGridView griglia, int riga)
-        {
-            griglia.ClearSelection();
-            griglia.CurrentCell = griglia.Rows[riga].Cells[1];
-            griglia.Rows[riga].Selected = true;
-        }
-
         static int Id(DataTable tabella, int riga)
         {
             return (int)tabella.Rows[riga]["Id"];
@@ -117,7 +103,7 @@ namespace Roller.Tests
             int impianto = ProgettoConImpianto();
             Aggiungi(impianto, "0020", "RICEV");
             string tabella = "dtEERx_" + Id(formMain.ds.dtRx, 0);
-            Seleziona(Griglia, 0);
+            Programma.Seleziona(Griglia, 0);
 
             using (Modale m = new Modale().Messaggio(DialogResult.Yes))
             {
@@ -135,12 +121,12 @@ namespace Roller.Tests
         {
             int impianto = ProgettoConImpianto();
             Aggiungi(impianto, "0018", "CANCELLO");
-            Seleziona(Griglia, 0);
+            Programma.Seleziona(Griglia, 0);
 
             using (Modale m = new Modale().Poi<formDuplica>(d =>
             {
                 Programma.Campo<NumericUpDown>(d, "numeroNumericUpDown").Value = 2;
-                Clicca(d, "okButton");
+                Programma.Clicca(d, "okButton");
             }))
             {
                 Programma.Chiama(F, "dupplicaToolStripMenuItem_Click", F, EventArgs.Empty);
@@ -157,7 +143,7 @@ namespace Roller.Tests
             int impianto = ProgettoConImpianto();
             Aggiungi(impianto, "0018", "GARAGE");
             DataRow vecchio = formMain.ds.dtTx.Rows[0];
-            Seleziona(Griglia, 0);
+            Programma.Seleziona(Griglia, 0);
 
             using (Modale m = new Modale().Messaggio(DialogResult.Yes))
             {
@@ -182,13 +168,13 @@ namespace Roller.Tests
             int impianto = ProgettoConImpianto();
             Aggiungi(impianto, "0018", "PRIMO");
             Aggiungi(impianto, "0018", "SECONDO");
-            Seleziona(Griglia, 1);
+            Programma.Seleziona(Griglia, 1);
             string nome = null;
 
             using (Modale m = new Modale().Poi<formProprietaDispositivo>(p =>
             {
                 nome = Programma.Campo<MaskedTextBox>(p, "nomeTextBox").Text;
-                Clicca(p, "annullaButton");
+                Programma.Clicca(p, "annullaButton");
             }))
             {
                 Programma.Chiama(F, "deviceDataGridView_DoubleClick", Griglia, EventArgs.Empty);
@@ -206,12 +192,12 @@ namespace Roller.Tests
             Aggiungi(impianto, "0018", "TELEC");
             int rx = Id(formMain.ds.dtRx, 0);
             int tx = Id(formMain.ds.dtTx, 0);
-            Seleziona(Griglia, 0);
+            Programma.Seleziona(Griglia, 0);
 
             using (Modale m = new Modale().Poi<formAssociaDispositivo>(a =>
             {
-                Seleziona(Programma.Campo<DataGridView>(a, "ricevitoriDataGridView"), 0);
-                Clicca(a, "okButton");
+                Programma.Seleziona(Programma.Campo<DataGridView>(a, "ricevitoriDataGridView"), 0);
+                Programma.Clicca(a, "okButton");
             }))
             {
                 Programma.Chiama(F, "associaToolStripMenuItem_Click", F, EventArgs.Empty);
@@ -234,14 +220,14 @@ namespace Roller.Tests
             Aggiungi(impianto, "0019", "TESSERA");
             int xp = Id(formMain.ds.dtTx, 0);
             int tessera = Id(formMain.ds.dtTx, 1);
-            Seleziona(Griglia, 0);
+            Programma.Seleziona(Griglia, 0);
 
             using (Modale m = new Modale().Poi<formAssociaDispositivoTasto>(a =>
             {
                 DataGridView lettori = Programma.Campo<DataGridView>(a, "dispositiviDataGridView");
                 Assert.Equal(xp, lettori.Rows[0].Cells[1].Value);
                 lettori.Rows[0].Cells[0].Value = true;
-                Clicca(a, "okButton");
+                Programma.Clicca(a, "okButton");
             }))
             {
                 Programma.Chiama(F, "associaToolStripMenuItem_Click", F, EventArgs.Empty);

@@ -26,12 +26,6 @@ namespace Roller.Tests
         {
             c.BeginInvoke(a);
         }
-
-        static void Clicca(Form f, string pulsante)
-        {
-            Programma.Campo<Button>(f, pulsante).PerformClick();
-        }
-
         /// <summary>A plant through Inserisci → Impianto, with only its name (and the customised tick)</summary>
         static int NuovoImpianto(string nome, bool personalizzato)
         {
@@ -39,7 +33,7 @@ namespace Roller.Tests
             {
                 Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = nome;
                 Programma.Campo<CheckBox>(d, "personalizzatoCheckBox").Checked = personalizzato;
-                Clicca(d, "okButton");
+                Programma.Clicca(d, "okButton");
             }))
             {
                 F.AggiungiNuovo("impianto", "");
@@ -47,14 +41,6 @@ namespace Roller.Tests
             }
             return (int)formMain.ds.dtImpianti.Rows[formMain.ds.dtImpianti.Rows.Count - 1]["Id"];
         }
-
-        static void Seleziona(DataGridView griglia, int riga)
-        {
-            griglia.ClearSelection();
-            griglia.CurrentCell = griglia.Rows[riga].Cells[1];
-            griglia.Rows[riga].Selected = true;
-        }
-
         [Fact]
         public void AddsAPlantWithAddressCustomerAndOperators()
         {
@@ -75,20 +61,20 @@ namespace Roller.Tests
                     ComboBox comune = Programma.Campo<ComboBox>(d, "comuneComboBox");
                     comuniMilano = comune.Items.Cast<object>().Select(c => comune.GetItemText(c)).ToArray();
                     comune.SelectedIndex = Array.IndexOf(comuniMilano, "Rho");
-                    Dopo(d, () => Clicca(d, "sfogliaClientiButton"));
+                    Dopo(d, () => Programma.Clicca(d, "sfogliaClientiButton"));
                 })
                 .Poi<formListaRubrica>(r =>
                 {
-                    Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 0);
-                    Clicca(r, "okButton");
+                    Programma.Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 0);
+                    Programma.Clicca(r, "okButton");
                 })
-                .Poi<formNuovoImpianto>(d => Dopo(d, () => Clicca(d, "sfogliaOperatoriButton")))
+                .Poi<formNuovoImpianto>(d => Dopo(d, () => Programma.Clicca(d, "sfogliaOperatoriButton")))
                 .Poi<formListaRubrica>(r =>
                 {
-                    Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 0);
-                    Clicca(r, "okButton");
+                    Programma.Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 0);
+                    Programma.Clicca(r, "okButton");
                 })
-                .Poi<formNuovoImpianto>(d => Clicca(d, "okButton")))
+                .Poi<formNuovoImpianto>(d => Programma.Clicca(d, "okButton")))
             {
                 F.AggiungiNuovo("impianto", "");
                 Assert.Equal(0, m.RisposteMancanti);
@@ -108,12 +94,12 @@ namespace Roller.Tests
             Programma.NuovoProgetto();
             int id = NuovoImpianto("Villa", false);
             Albero.SelectedNode = Albero.Nodes["impianti"];
-            Seleziona(F.impiantiDataGridView, 0);
+            Programma.Seleziona(F.impiantiDataGridView, 0);
 
             using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
             {
                 Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Villa Rosa";
-                Clicca(d, "okButton");
+                Programma.Clicca(d, "okButton");
             }))
             {
                 Programma.Chiama(F, "impiantiDataGridView_DoubleClick", F.impiantiDataGridView, EventArgs.Empty);
@@ -140,9 +126,9 @@ namespace Roller.Tests
                 {
                     p.passwordTextBox.Text = "4321";
                     p.ripetiPasswordTextBox.Text = "4321";
-                    Clicca(p, "okButton");
+                    Programma.Clicca(p, "okButton");
                 })
-                .Poi<formNuovoImpianto>(d => Clicca(d, "okButton")))
+                .Poi<formNuovoImpianto>(d => Programma.Clicca(d, "okButton")))
             {
                 F.AggiungiNuovo("impianto", "");
                 Assert.Equal(0, m.RisposteMancanti);
@@ -155,10 +141,10 @@ namespace Roller.Tests
                 .Poi<formModificaPassword>(p =>
                 {
                     p.passwordTextBox.Text = "1111";
-                    Dopo(p, () => Clicca(p, "okButton"));
+                    Dopo(p, () => Programma.Clicca(p, "okButton"));
                 })
                 .Messaggio(DialogResult.OK)
-                .Poi<formModificaPassword>(p => Clicca(p, "annullaButton")))
+                .Poi<formModificaPassword>(p => Programma.Clicca(p, "annullaButton")))
             {
                 impianto.Expand();
                 Assert.Equal(0, m.RisposteMancanti);
@@ -169,7 +155,7 @@ namespace Roller.Tests
             using (Modale m = new Modale().Poi<formModificaPassword>(p =>
             {
                 p.passwordTextBox.Text = "4321";
-                Clicca(p, "okButton");
+                Programma.Clicca(p, "okButton");
             }))
             {
                 impianto.Expand();
@@ -189,7 +175,7 @@ namespace Roller.Tests
             {
                 DataGridView tipologie = Programma.Campo<DataGridView>(t, "tipologieDataGridView");
                 tipologie.Rows[0].Cells[1].Value = "Cancelli";
-                Clicca(t, "okButton");
+                Programma.Clicca(t, "okButton");
             }))
             {
                 F.AggiungiNuovo("tipologie", "");

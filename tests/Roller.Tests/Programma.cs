@@ -97,6 +97,20 @@ namespace Roller.Tests
             }
         }
 
+        /// <summary>Clicks a button of a dialog</summary>
+        public static void Clicca(Form f, string pulsante)
+        {
+            Campo<Button>(f, pulsante).PerformClick();
+        }
+
+        /// <summary>Selects one row of a grid, as a click on it does</summary>
+        public static void Seleziona(DataGridView griglia, int riga)
+        {
+            griglia.ClearSelection();
+            griglia.CurrentCell = griglia.Rows[riga].Cells[1];
+            griglia.Rows[riga].Selected = true;
+        }
+
         /// <summary>A private field of the program's object (a control, a flag)</summary>
         public static T Campo<T>(object oggetto, string nome)
         {

@@ -29,19 +29,6 @@ namespace Roller.Tests
         {
             get { return Programma.Campo<TreeView>(F, "elencoTreeView"); }
         }
-
-        static void Clicca(Form f, string pulsante)
-        {
-            Programma.Campo<Button>(f, pulsante).PerformClick();
-        }
-
-        static void Seleziona(DataGridView griglia, int riga)
-        {
-            griglia.ClearSelection();
-            griglia.CurrentCell = griglia.Rows[riga].Cells[1];
-            griglia.Rows[riga].Selected = true;
-        }
-
         /// <summary>Inserisci → Cliente/Operatore with a name and a surname</summary>
         static void NuovoContatto(string tipo, string nome, string cognome)
         {
@@ -49,7 +36,7 @@ namespace Roller.Tests
             {
                 Programma.Campo<TextBox>(c, "nomeTextBox").Text = nome;
                 Programma.Campo<TextBox>(c, "cognomeTextBox").Text = cognome;
-                Clicca(c, "okButton");
+                Programma.Clicca(c, "okButton");
             }))
             {
                 F.AggiungiNuovo(tipo, "");
@@ -60,11 +47,11 @@ namespace Roller.Tests
         /// <summary>Double-click on a row of the address book grid, changing the surname</summary>
         static void CambiaCognome(int riga, string cognome)
         {
-            Seleziona(F.clientiDataGridView, riga);
+            Programma.Seleziona(F.clientiDataGridView, riga);
             using (Modale m = new Modale().Poi<formNuovoCliente>(c =>
             {
                 Programma.Campo<TextBox>(c, "cognomeTextBox").Text = cognome;
-                Clicca(c, "okButton");
+                Programma.Clicca(c, "okButton");
             }))
             {
                 Programma.Chiama(F, "clientiDataGridView_DoubleClick", F.clientiDataGridView, EventArgs.Empty);
@@ -108,8 +95,8 @@ namespace Roller.Tests
             using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
             {
                 Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Ufficio";
-                Clicca(d, "okButton");
-            }).Poi<formNuovo>(n => Clicca(n, "okButton")))
+                Programma.Clicca(d, "okButton");
+            }).Poi<formNuovo>(n => Programma.Clicca(n, "okButton")))
             {
                 F.AggiungiNuovo("impianto", "");
                 Albero.SelectedNode = Albero.Nodes["impianti"].Nodes[0].Nodes["categoria:0274"];
@@ -124,7 +111,7 @@ namespace Roller.Tests
 
             for (int riga = 0; riga < 2; riga++)
             {
-                Seleziona(F.clientiDataGridView, riga);
+                Programma.Seleziona(F.clientiDataGridView, riga);
                 using (Modale m = new Modale().Messaggio(DialogResult.Yes).Messaggio(DialogResult.OK))
                 {
                     Programma.Chiama(F, "EliminaOggettoSelezionato");

@@ -27,7 +27,7 @@ namespace Roller.Tests
             using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
             {
                 Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Scuola";
-                Clicca(d, "okButton");
+                Programma.Clicca(d, "okButton");
             }))
             {
                 F.AggiungiNuovo("impianto", "");
@@ -54,16 +54,10 @@ namespace Roller.Tests
             Environment.SetEnvironmentVariable("ROLLER_CONSOLE", elencata ? descrizione : null);
             formMain.UsbPort = elencata ? RollerDriver.GetMyFtdiSerialUsbPort(formMain.UsbPort, descrizione) : UInt32.MaxValue;
         }
-
-        static void Clicca(Form f, string pulsante)
-        {
-            Programma.Campo<Button>(f, pulsante).PerformClick();
-        }
-
         /// <summary>Runs a click once the answer that makes it has returned, so the dialog it opens is answered by the next step</summary>
         static void Dopo(Form f, string pulsante)
         {
-            f.BeginInvoke(new Action(() => Clicca(f, pulsante)));
+            f.BeginInvoke(new Action(() => Programma.Clicca(f, pulsante)));
         }
 
         /// <summary>What the progress dialog showed when its operation ended</summary>
@@ -87,14 +81,6 @@ namespace Roller.Tests
             }
             return true;
         }
-
-        static void Seleziona(DataGridView griglia, int riga)
-        {
-            griglia.ClearSelection();
-            griglia.CurrentCell = griglia.Rows[riga].Cells[1];
-            griglia.Rows[riga].Selected = true;
-        }
-
         /// <summary>A device through its category node, Aggiungi nuovo and formNuovo (first article); returns its Id</summary>
         int Aggiungi(string categoria, string nome)
         {
@@ -104,7 +90,7 @@ namespace Roller.Tests
             using (Modale m = new Modale().Poi<formNuovo>(n =>
             {
                 Programma.Campo<MaskedTextBox>(n, "nomeTextBox").Text = nome;
-                Clicca(n, "okButton");
+                Programma.Clicca(n, "okButton");
             }))
             {
                 Programma.Chiama(F, "nuovo_Click", F, EventArgs.Empty);
@@ -117,11 +103,11 @@ namespace Roller.Tests
         void Associa()
         {
             Programma.Libera();
-            Seleziona(F.deviceDataGridView, 0);
+            Programma.Seleziona(F.deviceDataGridView, 0);
             using (Modale m = new Modale().Poi<formAssociaDispositivo>(a =>
             {
-                Seleziona(Programma.Campo<DataGridView>(a, "ricevitoriDataGridView"), 0);
-                Clicca(a, "okButton");
+                Programma.Seleziona(Programma.Campo<DataGridView>(a, "ricevitoriDataGridView"), 0);
+                Programma.Clicca(a, "okButton");
             }))
             {
                 Programma.Chiama(F, "associaToolStripMenuItem_Click", F, EventArgs.Empty);
@@ -133,7 +119,7 @@ namespace Roller.Tests
         {
             Modale m = new Modale().Poi<formProprietaDispositivo>(p => Dopo(p, "programmaButton"))
                 .Quando<formProgressivo>(Completata)
-                .Poi<formProprietaDispositivo>(p => Clicca(p, "okButton"));
+                .Poi<formProprietaDispositivo>(p => Programma.Clicca(p, "okButton"));
             using (m)
             {
                 F.VisualizzaPropertyDispositivo(_impianto.ToString(), tipo, id.ToString());
@@ -208,12 +194,12 @@ namespace Roller.Tests
             using (Modale m = new Modale().Poi<formProprietaDispositivo>(p => Dopo(p, "aggiungiClienteButton"))
                 .Poi<formListaRubrica>(r =>
                 {
-                    Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 1);
-                    Clicca(r, "okButton");
+                    Programma.Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 1);
+                    Programma.Clicca(r, "okButton");
                 })
                 .Poi<formProprietaDispositivo>(p => Dopo(p, "programmaButton"))
                 .Quando<formProgressivo>(Completata)
-                .Poi<formProprietaDispositivo>(p => Clicca(p, "okButton")))
+                .Poi<formProprietaDispositivo>(p => Programma.Clicca(p, "okButton")))
             {
                 F.VisualizzaPropertyDispositivo(_impianto.ToString(), "tastiere", tastiera.ToString());
                 Assert.Equal(0, m.MessaggiInattesi);
@@ -254,7 +240,7 @@ namespace Roller.Tests
                     }
                     return false;
                 })
-                .Poi<formProprietaDispositivo>(p => Clicca(p, "annullaButton")))
+                .Poi<formProprietaDispositivo>(p => Programma.Clicca(p, "annullaButton")))
             {
                 F.VisualizzaPropertyDispositivo(_impianto.ToString(), "tastiere", tastiera.ToString());
                 Assert.Equal(0, m.MessaggiInattesi);
