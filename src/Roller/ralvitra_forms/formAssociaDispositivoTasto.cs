@@ -23,11 +23,11 @@ namespace Roller.ralvitra_forms
 			dsDatas = formMain.dsDatas;
 			_impianto = formMain._idImpianto;
 			GlobalizeApp();
-			byte frequenzaRx = 0;
+			int frequenzaRx = 0;
 			if (_filtroCardRemote == "0018")
 			{ DataRow rx = TrovaRiga(ds.dtRx, formMain._idOggetto);
 			  if (rx != null)
-			     frequenzaRx = Frequenza(rx["Articolo"].ToString());
+			     frequenzaRx = Canali(rx["Articolo"].ToString(), "Frequence");
 			}
 			// elenco i dispositivi dell'impianto che si possono associare
 			for (int i = 0; i < ds.dtTx.Rows.Count; i++)
@@ -44,7 +44,7 @@ namespace Roller.ralvitra_forms
 			        elenca = (tipologia == "0019" && (_filtroCardAtmelOrNormal == "" || articolo == _filtroCardAtmelOrNormal));
 			        break;
 			      case "0018": // telecomandi e XP per il ricevitore selezionato
-			        elenca = ((tipologia == "0018" || tipologia == "0125") && Frequenza(articolo) == frequenzaRx);
+			        elenca = ((tipologia == "0018" || tipologia == "0125") && Canali(articolo, "Frequence") == frequenzaRx);
 			        break;
 			    }
 			    if (elenca)
@@ -210,14 +210,6 @@ namespace Roller.ralvitra_forms
 			}
 			return null;
 		}// end TrovaRiga
-
-		private byte Frequenza(string articolo)
-		{ for (int j = 0; j < dsDatas.dtDevice.Rows.Count; j++)
-			{ if ((string)dsDatas.dtDevice.Rows[j]["Name"] == articolo)
-				 return (byte)dsDatas.dtDevice.Rows[j]["Frequence"];
-			}
-			return 0;
-		}// end Frequenza
 
 		private int Canali(string articolo, string colonna)
 		{ for (int j = 0; j < dsDatas.dtDevice.Rows.Count; j++)

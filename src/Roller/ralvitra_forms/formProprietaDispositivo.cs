@@ -24,10 +24,14 @@ namespace Roller.ralvitra_forms
 		private DataRow _impianto = null; // riga dell'impianto in dtImpianti
 		private DataRow _device = null; // riga dell'articolo in dsDatas.dtDevice
 		private ArrayList _tipologieIdName = new ArrayList();
+		private CheckBox[] _tasti; // tasti abilitati 1-9 del range della tastiera
 
 		public formProprietaDispositivo(string idImpianto, string tipo, string idDispositivo)
 		{
 			InitializeComponent();
+			_tasti = new CheckBox[] { tasto1CheckBox, tasto2CheckBox, tasto3CheckBox,
+			                          tasto4CheckBox, tasto5CheckBox, tasto6CheckBox,
+			                          tasto7CheckBox, tasto8CheckBox, tasto9CheckBox };
 			rm = formMain.rm;
 			ds = formMain.ds;
 			dsDatas = formMain.dsDatas;
@@ -203,15 +207,10 @@ namespace Roller.ralvitra_forms
 					rangeUtentiDaNumericUpDown.Value = (ushort)_riga["RangeFrom"];
 					rangeUtentiANumericUpDown.Value = (ushort)_riga["RangeTo"];
 					rangePasswordNumericUpDown.Value = (uint)_riga["RangePassword"];
-					tasto1CheckBox.Checked = (bool)_riga["RangeEnableButton1"];
-					tasto2CheckBox.Checked = (bool)_riga["RangeEnableButton2"];
-					tasto3CheckBox.Checked = (bool)_riga["RangeEnableButton3"];
-					tasto4CheckBox.Checked = (bool)_riga["RangeEnableButton4"];
-					tasto5CheckBox.Checked = (bool)_riga["RangeEnableButton5"];
-					tasto6CheckBox.Checked = (bool)_riga["RangeEnableButton6"];
-					tasto7CheckBox.Checked = (bool)_riga["RangeEnableButton7"];
-					tasto8CheckBox.Checked = (bool)_riga["RangeEnableButton8"];
-					tasto9CheckBox.Checked = (bool)_riga["RangeEnableButton9"];
+					for (int k = 0; k < _tasti.Length; k++)
+					{
+						_tasti[k].Checked = (bool)_riga["RangeEnableButton" + (k + 1)];
+					}
 					break;
 			}
 			CaricaElenco();
@@ -397,15 +396,10 @@ namespace Roller.ralvitra_forms
 					_riga["RangeFrom"] = Convert.ToUInt16(rangeUtentiDaNumericUpDown.Value);
 					_riga["RangeTo"] = Convert.ToUInt16(rangeUtentiANumericUpDown.Value);
 					_riga["RangePassword"] = Convert.ToUInt32(rangePasswordNumericUpDown.Value);
-					_riga["RangeEnableButton1"] = tasto1CheckBox.Checked;
-					_riga["RangeEnableButton2"] = tasto2CheckBox.Checked;
-					_riga["RangeEnableButton3"] = tasto3CheckBox.Checked;
-					_riga["RangeEnableButton4"] = tasto4CheckBox.Checked;
-					_riga["RangeEnableButton5"] = tasto5CheckBox.Checked;
-					_riga["RangeEnableButton6"] = tasto6CheckBox.Checked;
-					_riga["RangeEnableButton7"] = tasto7CheckBox.Checked;
-					_riga["RangeEnableButton8"] = tasto8CheckBox.Checked;
-					_riga["RangeEnableButton9"] = tasto9CheckBox.Checked;
+					for (int k = 0; k < _tasti.Length; k++)
+					{
+						_riga["RangeEnableButton" + (k + 1)] = _tasti[k].Checked;
+					}
 					break;
 			}
 		}
@@ -749,7 +743,7 @@ namespace Roller.ralvitra_forms
 				uint _password = 0;
 				string _nome = "";
 				DatiUtente(_utenti[i], ref _password, ref _nome);
-				bool[] _tasti = TastiUtente(_utenti[i]);
+				bool[] _tastiUtente = TastiUtente(_utenti[i]);
 				formProgressivo._tastieraDatasFromUsers[i].SerialNumber = (uint)_riga["NumeroSeriale"];
 				formProgressivo._tastieraDatasFromUsers[i].Flag = (byte)_utenti[i]["Flag"];
 				formProgressivo._tastieraDatasFromUsers[i].IdRowDtEe = i;
@@ -758,15 +752,15 @@ namespace Roller.ralvitra_forms
 				formProgressivo._tastieraDatasFromUsers[i].UserId = Convert.ToUInt16(_utenti[i]["UserId"]);
 				formProgressivo._tastieraDatasFromUsers[i].Password = _password;
 				formProgressivo._tastieraDatasFromUsers[i].Name = ralvitraGenerale.ConvertiNomeInUlong(_nome);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton1 = ralvitraGenerale.ConvertiBoolInByte(_tasti[0], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton2 = ralvitraGenerale.ConvertiBoolInByte(_tasti[1], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton3 = ralvitraGenerale.ConvertiBoolInByte(_tasti[2], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton4 = ralvitraGenerale.ConvertiBoolInByte(_tasti[3], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton5 = ralvitraGenerale.ConvertiBoolInByte(_tasti[4], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton6 = ralvitraGenerale.ConvertiBoolInByte(_tasti[5], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton7 = ralvitraGenerale.ConvertiBoolInByte(_tasti[6], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton8 = ralvitraGenerale.ConvertiBoolInByte(_tasti[7], false, false, false, false, false, false, false);
-				formProgressivo._tastieraDatasFromUsers[i].EnableButton9 = ralvitraGenerale.ConvertiBoolInByte(_tasti[8], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton1 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[0], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton2 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[1], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton3 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[2], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton4 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[3], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton5 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[4], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton6 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[5], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton7 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[6], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton8 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[7], false, false, false, false, false, false, false);
+				formProgressivo._tastieraDatasFromUsers[i].EnableButton9 = ralvitraGenerale.ConvertiBoolInByte(_tastiUtente[8], false, false, false, false, false, false, false);
 			}
 			// uscite e tipologie dei nove tasti
 			byte[] _out = new byte[9];
@@ -945,9 +939,11 @@ namespace Roller.ralvitra_forms
 		{
 			try
 			{
-				bool[] _tasti = new bool[] { tasto1CheckBox.Checked, tasto2CheckBox.Checked, tasto3CheckBox.Checked,
-											 tasto4CheckBox.Checked, tasto5CheckBox.Checked, tasto6CheckBox.Checked,
-											 tasto7CheckBox.Checked, tasto8CheckBox.Checked, tasto9CheckBox.Checked };
+				bool[] _tastiAbilitati = new bool[_tasti.Length];
+				for (int k = 0; k < _tasti.Length; k++)
+				{
+					_tastiAbilitati[k] = _tasti[k].Checked;
+				}
 				uint _password = Convert.ToUInt32(rangePasswordNumericUpDown.Value);
 				DataRow[] _utenti = RigheTabella("dtFlagUtentiTastiera_" + _idDispositivo);
 				for (decimal _userId = rangeUtentiDaNumericUpDown.Value; _userId <= rangeUtentiANumericUpDown.Value; _userId++)
@@ -959,11 +955,11 @@ namespace Roller.ralvitra_forms
 					}
 					if (_esiste)
 					{
-						ralvitraGenerale.UpdateDtFlagUtentiRangeTastiera(ds, Convert.ToInt32(_idDispositivo), _userId.ToString(), _tasti, 0, _password, nomeTextBox.Text);
+						ralvitraGenerale.UpdateDtFlagUtentiRangeTastiera(ds, Convert.ToInt32(_idDispositivo), _userId.ToString(), _tastiAbilitati, 0, _password, nomeTextBox.Text);
 					}
 					else
 					{
-						ralvitraGenerale.AddDtFlagUtentiRangeTastiera(ds, Convert.ToInt32(_idDispositivo), _userId, _userId, _tasti, 0, _password, nomeTextBox.Text);
+						ralvitraGenerale.AddDtFlagUtentiRangeTastiera(ds, Convert.ToInt32(_idDispositivo), _userId, _userId, _tastiAbilitati, 0, _password, nomeTextBox.Text);
 					}
 				}
 				CaricaElenco();
