@@ -481,16 +481,7 @@ namespace Roller.ralvitra_forms
 			byte[] _tipologia = new byte[4];
 			ushort[] _progressivo = new ushort[4];
 			string[] _canali = CanaliLayer((string)_riga["DatiCanali"], _layer);
-			for (int k = 0; k < _canali.Length && k < 4; k++)
-			{
-				_out[k] = UscitaCanale(_canali[k]);
-				DataRow _rx = TrovaRiga(ds.dtRx, ValoreCanale(_canali[k], "id"));
-				if (_custom && _rx != null)
-				{
-					_tipologia[k] = (byte)_rx["Tipologia"];
-					_progressivo[k] = (ushort)_rx["ProgressivoTipologia"];
-				}
-			}
+			UsciteCanali(_canali, _custom, _out, _tipologia, _progressivo);
 			formProgressivo._txDatas.OutChannel1 = _out[0];
 			formProgressivo._txDatas.OutChannel2 = _out[1];
 			formProgressivo._txDatas.OutChannel3 = _out[2];
@@ -767,16 +758,7 @@ namespace Roller.ralvitra_forms
 			byte[] _tipologia = new byte[9];
 			ushort[] _progressivo = new ushort[9];
 			string[] _canali = CanaliLayer((string)_riga["DatiCanali"], 1);
-			for (int k = 0; k < _canali.Length && k < 9; k++)
-			{
-				_out[k] = UscitaCanale(_canali[k]);
-				DataRow _rx = TrovaRiga(ds.dtRx, ValoreCanale(_canali[k], "id"));
-				if (_custom && _rx != null)
-				{
-					_tipologia[k] = (byte)_rx["Tipologia"];
-					_progressivo[k] = (ushort)_rx["ProgressivoTipologia"];
-				}
-			}
+			UsciteCanali(_canali, _custom, _out, _tipologia, _progressivo);
 			formProgressivo._tastieraDatas = new formProgressivo.tastieraDatas();
 			formProgressivo._tastieraDatas.Completa = true;
 			formProgressivo._tastieraDatas.NoBase = false;
@@ -1094,6 +1076,23 @@ namespace Roller.ralvitra_forms
 				}
 			}
 			return "";
+		}
+
+		/// <summary>
+		/// Uscita di ogni canale e, per un impianto personalizzato, tipologia e progressivo del suo ricevitore
+		/// </summary>
+		private void UsciteCanali(string[] _canali, bool _custom, byte[] _out, byte[] _tipologia, ushort[] _progressivo)
+		{
+			for (int k = 0; k < _canali.Length && k < _out.Length; k++)
+			{
+				_out[k] = UscitaCanale(_canali[k]);
+				DataRow _rx = TrovaRiga(ds.dtRx, ValoreCanale(_canali[k], "id"));
+				if (_custom && _rx != null)
+				{
+					_tipologia[k] = (byte)_rx["Tipologia"];
+					_progressivo[k] = (ushort)_rx["ProgressivoTipologia"];
+				}
+			}
 		}
 
 		/// <summary>
