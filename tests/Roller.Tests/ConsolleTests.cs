@@ -40,12 +40,6 @@ namespace Roller.Tests
             get { return (ApplicationSettingsBase)typeof(formMain).Assembly.GetType("Roller.Properties.Settings").GetProperty("Default").GetValue(null); }
         }
 
-        /// <summary>Runs a click once the answer that makes it has returned, so the dialog it opens is answered by the next step</summary>
-        static void Dopo(Form f, string pulsante)
-        {
-            f.BeginInvoke(new Action(() => Programma.Campo<Button>(f, pulsante).PerformClick()));
-        }
-
         /// <summary>Double-click on an item of the start page's area list</summary>
         static void VoceArea(string nome)
         {
@@ -56,28 +50,6 @@ namespace Roller.Tests
             area.Items[nome].Selected = true;
             area.Items[nome].Focused = true;
             Programma.Chiama(f, "areaListView_DoubleClick", area, EventArgs.Empty);
-        }
-
-        /// <summary>What the progress dialog showed when its operation ended</summary>
-        static string _esito;
-
-        /// <summary>Closes the progress dialog once its operation has ended (its button then reads "Chiudi")</summary>
-        static bool Completata(formProgressivo p)
-        {
-            Thread operazione = Programma.Campo<Thread>(p, "_thr");
-            if (operazione == null || operazione.IsAlive) return false;
-            _esito = Programma.Campo<Label>(p, "operazioneLabel").Text;
-            Button chiudi = Programma.Campo<Button>(p, "annullaButton");
-            if (chiudi.Text == formMain.rm.GetString("0210"))
-            {
-                chiudi.PerformClick();
-            }
-            else
-            {
-                // un'eccezione nel thread lo ferma prima del 100%: il test non resta in attesa
-                p.DialogResult = DialogResult.Cancel;
-            }
-            return true;
         }
 
         static void Scegli(ComboBox combo, string id)
@@ -188,7 +160,7 @@ namespace Roller.Tests
             {
                 using (Modale m = new Modale().Poi<formImpostazioni>(f =>
                 {
-                    Dopo(f, "resetButton");
+                    Programma.Dopo(f, "resetButton");
                 }).Messaggio(DialogResult.OK).Poi<formImpostazioni>(f =>
                 {
                     codice = Programma.Campo<TextBox>(f, "codiceTextBox").Text;
@@ -224,8 +196,8 @@ namespace Roller.Tests
             {
                 Scegli(f.categoriaComboBox, "0018");
                 Scegli(f.articoloComboBox, "0300");
-                Dopo(f, "okButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaNumeroSeriale>(f =>
+                Programma.Dopo(f, "okButton");
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaNumeroSeriale>(f =>
             {
                 seriale = Programma.Campo<TextBox>(f, "numeroSerialeTextBox").Text;
                 codice = Programma.Campo<TextBox>(f, "codiceSostitutivoTextBox").Text;
@@ -251,8 +223,8 @@ namespace Roller.Tests
             {
                 Scegli(f.categoriaComboBox, "0274");
                 Scegli(f.articoloComboBox, "0311");
-                Dopo(f, "okButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaNumeroSeriale>(f =>
+                Programma.Dopo(f, "okButton");
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaNumeroSeriale>(f =>
             {
                 seriale = Programma.Campo<TextBox>(f, "numeroSerialeTextBox").Text;
                 f.Close();
@@ -278,13 +250,13 @@ namespace Roller.Tests
             {
                 Scegli(f.categoriaComboBox, "0020");
                 Scegli(f.articoloComboBox, "0305");
-                Dopo(f, "okButton");
-            }).Messaggio(DialogResult.Yes).Quando<formProgressivo>(Completata).Poi<formResetta>(f => f.Close()))
+                Programma.Dopo(f, "okButton");
+            }).Messaggio(DialogResult.Yes).Quando<formProgressivo>(Programma.Completata).Poi<formResetta>(f => f.Close()))
             {
                 VoceArea("resetta");
                 Assert.Equal(0, m.MessaggiInattesi);
             }
-            Assert.Equal(formMain.rm.GetString("0201"), _esito);
+            Assert.Equal(formMain.rm.GetString("0201"), Programma.Esito);
             Assert.False(formProgressivo._abort);
             Assert.Equal(6, formProgressivo._resetDevice.CodeDevice);
         }
@@ -305,7 +277,7 @@ namespace Roller.Tests
         {
             ListView elenco = Programma.Campo<ListView>(f, "listViewRisRicerca");
             elenco.Items[0].Selected = true;
-            Dopo(f, pulsante);
+            Programma.Dopo(f, pulsante);
         }
 
         [Fact]
@@ -323,8 +295,8 @@ namespace Roller.Tests
                 Programma.Campo<RadioButton>(f, "radioButtonCercaPerNumeroSeriale").Checked = true;
                 Programma.Campo<NumericUpDown>(f, "numericUpDownCerca").Value = cercato;
                 elenco = Programma.Campo<ListView>(f, "listViewRisRicerca");
-                Dopo(f, "okButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaDatiRxXp>(f =>
+                Programma.Dopo(f, "okButton");
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
             {
                 trovato = Riga(elenco.Items[0]);
                 SuRiga(f, "modificaButton");
@@ -337,11 +309,11 @@ namespace Roller.Tests
             {
                 modificato = Riga(elenco.Items[0]);
                 SuRiga(f, "programmaButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaDatiRxXp>(f =>
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
             {
                 programmato = Riga(elenco.Items[0]);
                 SuRiga(f, "eliminaButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaDatiRxXp>(f =>
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
             {
                 rimaste = elenco.Items.Count;
                 f.Close();
@@ -372,8 +344,8 @@ namespace Roller.Tests
                 Programma.Campo<NumericUpDown>(f, "useridNumericUpDown").Value = 7;
                 Programma.Campo<NumericUpDown>(f, "passwordNumericUpDown").Value = 42;
                 elenco = Programma.Campo<ListView>(f, "listViewRisRicerca");
-                Dopo(f, "okButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaDatiRxXp>(f =>
+                Programma.Dopo(f, "okButton");
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
             {
                 trovato = Riga(elenco.Items[0]);
                 SuRiga(f, "modificaButton");
@@ -387,11 +359,11 @@ namespace Roller.Tests
             {
                 modificato = Riga(elenco.Items[0]);
                 SuRiga(f, "programmaButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaDatiRxXp>(f =>
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
             {
-                programmato = _esito;
+                programmato = Programma.Esito;
                 SuRiga(f, "eliminaButton");
-            }).Quando<formProgressivo>(Completata).Poi<formCercaDatiRxXp>(f =>
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
             {
                 rimaste = elenco.Items.Count;
                 f.Close();
@@ -421,14 +393,14 @@ namespace Roller.Tests
                     Scegli(f.articoloComboBox, articoli[k]);
                     Programma.Campo<RadioButton>(f, "radioButtonCercaPerNumeroSeriale").Checked = true;
                     Programma.Campo<NumericUpDown>(f, "useridNumericUpDown").Value = 7;
-                    Dopo(f, "okButton");
-                }).Quando<formProgressivo>(Completata).Poi<formCercaDatiRxXp>(f =>
+                    Programma.Dopo(f, "okButton");
+                }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
                 {
                     SuRiga(f, "programmaButton");
                 }).Quando<formProgressivo>(p =>
                 {
-                    if (!Completata(p)) return false;
-                    esiti[k] = _esito;
+                    if (!Programma.Completata(p)) return false;
+                    esiti[k] = Programma.Esito;
                     return true;
                 });
             }

@@ -26,6 +26,7 @@ namespace Roller.Tests
         {
             c.BeginInvoke(a);
         }
+
         /// <summary>A plant through Inserisci → Impianto, with only its name (and the customised tick)</summary>
         static int NuovoImpianto(string nome, bool personalizzato)
         {

@@ -103,6 +103,34 @@ namespace Roller.Tests
             Campo<Button>(f, pulsante).PerformClick();
         }
 
+        /// <summary>What the progress dialog showed when its operation ended</summary>
+        public static string Esito;
+
+        /// <summary>Closes the progress dialog once its operation has ended (its button then reads "Chiudi")</summary>
+        public static bool Completata(formProgressivo p)
+        {
+            System.Threading.Thread operazione = Campo<System.Threading.Thread>(p, "_thr");
+            if (operazione == null || operazione.IsAlive) return false;
+            Esito = Campo<Label>(p, "operazioneLabel").Text;
+            Button chiudi = Campo<Button>(p, "annullaButton");
+            if (chiudi.Text == formMain.rm.GetString("0210"))
+            {
+                chiudi.PerformClick();
+            }
+            else
+            {
+                // un'eccezione nel thread lo ferma prima del 100%: il test non resta in attesa
+                p.DialogResult = DialogResult.Cancel;
+            }
+            return true;
+        }
+
+        /// <summary>Runs a click once the answer that makes it has returned, so the dialog it opens is answered by the next step</summary>
+        public static void Dopo(Form f, string pulsante)
+        {
+            f.BeginInvoke(new Action(() => Clicca(f, pulsante)));
+        }
+
         /// <summary>Selects one row of a grid, as a click on it does</summary>
         public static void Seleziona(DataGridView griglia, int riga)
         {

@@ -54,33 +54,6 @@ namespace Roller.Tests
             Environment.SetEnvironmentVariable("ROLLER_CONSOLE", elencata ? descrizione : null);
             formMain.UsbPort = elencata ? RollerDriver.GetMyFtdiSerialUsbPort(formMain.UsbPort, descrizione) : UInt32.MaxValue;
         }
-        /// <summary>Runs a click once the answer that makes it has returned, so the dialog it opens is answered by the next step</summary>
-        static void Dopo(Form f, string pulsante)
-        {
-            f.BeginInvoke(new Action(() => Programma.Clicca(f, pulsante)));
-        }
-
-        /// <summary>What the progress dialog showed when its operation ended</summary>
-        static string _esito;
-
-        /// <summary>Closes the progress dialog once its operation has ended (its button then reads "Chiudi")</summary>
-        static bool Completata(formProgressivo p)
-        {
-            Thread operazione = Programma.Campo<Thread>(p, "_thr");
-            if (operazione == null || operazione.IsAlive) return false;
-            _esito = Programma.Campo<Label>(p, "operazioneLabel").Text;
-            Button chiudi = Programma.Campo<Button>(p, "annullaButton");
-            if (chiudi.Text == formMain.rm.GetString("0210"))
-            {
-                chiudi.PerformClick();
-            }
-            else
-            {
-                // un'eccezione nel thread lo ferma prima del 100%: il test non resta in attesa
-                p.DialogResult = DialogResult.Cancel;
-            }
-            return true;
-        }
         /// <summary>A device through its category node, Aggiungi nuovo and formNuovo (first article); returns its Id</summary>
         int Aggiungi(string categoria, string nome)
         {
@@ -117,8 +90,8 @@ namespace Roller.Tests
         /// <summary>Opens the device's sheet, presses Programma and then OK</summary>
         Modale Programmazione(string tipo, int id)
         {
-            Modale m = new Modale().Poi<formProprietaDispositivo>(p => Dopo(p, "programmaButton"))
-                .Quando<formProgressivo>(Completata)
+            Modale m = new Modale().Poi<formProprietaDispositivo>(p => Programma.Dopo(p, "programmaButton"))
+                .Quando<formProgressivo>(Programma.Completata)
                 .Poi<formProprietaDispositivo>(p => Programma.Clicca(p, "okButton"));
             using (m)
             {
@@ -191,14 +164,14 @@ namespace Roller.Tests
             formMain.ds.dtClienti.AdddtClientiRow("Mario", "Rossi", "", "", "", "", "", "", "", "", "", "", DateTime.Now, "", "", 1234, "ROSSI");
             string tabella = "dtFlagUtentiTastiera_" + tastiera;
 
-            using (Modale m = new Modale().Poi<formProprietaDispositivo>(p => Dopo(p, "aggiungiClienteButton"))
+            using (Modale m = new Modale().Poi<formProprietaDispositivo>(p => Programma.Dopo(p, "aggiungiClienteButton"))
                 .Poi<formListaRubrica>(r =>
                 {
                     Programma.Seleziona(Programma.Campo<DataGridView>(r, "rubricaDataGridView"), 1);
                     Programma.Clicca(r, "okButton");
                 })
-                .Poi<formProprietaDispositivo>(p => Dopo(p, "programmaButton"))
-                .Quando<formProgressivo>(Completata)
+                .Poi<formProprietaDispositivo>(p => Programma.Dopo(p, "programmaButton"))
+                .Quando<formProgressivo>(Programma.Completata)
                 .Poi<formProprietaDispositivo>(p => Programma.Clicca(p, "okButton")))
             {
                 F.VisualizzaPropertyDispositivo(_impianto.ToString(), "tastiere", tastiera.ToString());
@@ -223,9 +196,9 @@ namespace Roller.Tests
                 {
                     Programma.Campo<NumericUpDown>(p, "rangeUtentiDaNumericUpDown").Value = 5;
                     Programma.Campo<NumericUpDown>(p, "rangeUtentiANumericUpDown").Value = 20;
-                    Dopo(p, "testRangeButton");
+                    Programma.Dopo(p, "testRangeButton");
                 })
-                .Quando<formProgressivo>(Completata)
+                .Quando<formProgressivo>(Programma.Completata)
                 .Quando<formProprietaDispositivo>(p =>
                 {
                     // il messaggio che la scheda mostra (MessageBoxForm di Mono)
@@ -260,7 +233,7 @@ namespace Roller.Tests
             Modale m = Programmazione("tx", tx);
 
             Assert.Equal(0, m.MessaggiInattesi);
-            Assert.Equal(formMain.rm.GetString("0172"), _esito);
+            Assert.Equal(formMain.rm.GetString("0172"), Programma.Esito);
             Assert.Equal(0u, formMain.ds.dtTx[0].NumeroSerialeLayer1);
             Assert.False(formMain.ds.dtTx[0].ProgrammatoSostitutivo);
             Assert.Equal(Color.Yellow, Colore(0));
