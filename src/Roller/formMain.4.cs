@@ -556,8 +556,8 @@ namespace Roller
             {
                 if (_nomeProgetto != "")
                 {
-                    string _f = _nomeProgetto.Replace(Directory.GetParent(_nomeProgetto).FullName + "\\", "");
-                    string _filename = Directory.GetParent(_nomeProgetto).FullName + "\\bkp_" + _f;
+                    string _f = Path.GetFileName(_nomeProgetto);
+                    string _filename = Path.Combine(Directory.GetParent(_nomeProgetto).FullName, "bkp_" + _f);
 
                     ds.AcceptChanges();
                     Roller.ralvitra_class.ralvitraGenerale.SaveDataSetToDisk(_filename, ds, "startpro");

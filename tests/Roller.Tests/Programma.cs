@@ -84,7 +84,8 @@ namespace Roller.Tests
             Libera();
             f.progettoDaSalvare = false;
             f.ChiudiProgettoAttuale();
-            string cartella = Path.Combine(Path.GetTempPath(), "roller-test-" + Guid.NewGuid().ToString("N"));
+            // shaped as the folder that formNuovoProgetto offers, Application.StartupPath + @"\Projects"
+            string cartella = Path.Combine(Path.GetTempPath(), "roller-test-" + Guid.NewGuid().ToString("N")) + @"\Projects";
             Directory.CreateDirectory(cartella);
             using (Modale m = new Modale().Poi<formNuovoProgetto>(p =>
             {
