@@ -5,6 +5,7 @@
 // status 0xF0, echoing the request's payload after its command byte, cut or zero-padded to the
 // payload length that the program's validator for that command expects. The device on the console
 // keeps its serial number (one per device type and layer), so a programmed device can be programmed again.
+// The console answers its firmware version (0xD0, 0xD3): its own (V 1.0) until a 0xD1 request writes another.
 using System;
 
 namespace FTD2XX_NET
@@ -29,6 +30,8 @@ namespace FTD2XX_NET
         static uint _numeroSeriale = 100000;
         // Numero seriale del dispositivo posto sulla consolle, per tipo e layer: lo mantiene
         static System.Collections.Generic.Dictionary<int, uint> _seriali = new System.Collections.Generic.Dictionary<int, uint>();
+        // Versione firmware della consolle (maggiore, minore): l'ultima scritta con 0xD1
+        static byte[] _versioneFirmware = { 1, 0 };
 
         bool _aperto;
 
@@ -116,6 +119,10 @@ namespace FTD2XX_NET
 
             if (richiesta[0] == 0xEF)
                 BitConverter.GetBytes(CodiceConsolle).CopyTo(dati, 1);
+            else if (richiesta[0] == 0xD1)
+                _versioneFirmware = new byte[] { richiesta[1], richiesta[2] };
+            else if (richiesta[0] == 0xD0 || richiesta[0] == 0xD3)
+                _versioneFirmware.CopyTo(dati, 1);
             else if (richiesta[0] == 0xEE)
             {
                 int dispositivo = richiesta.Length > 2 ? richiesta[1] << 8 | richiesta[2] : richiesta[1] << 8;

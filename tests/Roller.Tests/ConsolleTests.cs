@@ -117,7 +117,7 @@ namespace Roller.Tests
             {
                 codice = Programma.Campo<TextBox>(f, "codiceTextBox").Text;
                 stato = Programma.Campo<TextBox>(f, "statoTextBox").Text;
-                // la consolle simulata risponde versione 0
+                // la consolle simulata risponde la sua versione, 1.0, finché un aggiornamento non ne scrive un'altra
                 Programma.Campo<TabControl>(f, "tabControl1").SelectedTab = Programma.Campo<TabPage>(f, "firmwareTabPage");
                 Programma.Campo<Button>(f, "updateVfConsolleButton").PerformClick();
                 versione = Programma.Campo<TextBox>(f, "vfConsolleTextBox").Text;
@@ -129,7 +129,7 @@ namespace Roller.Tests
             }
             Assert.Equal(formMain.rm.GetString("0223"), codice);
             Assert.Equal(formMain.rm.GetString("0170"), stato);
-            Assert.Equal("V 0.0", versione);
+            Assert.Equal("V 1.0", versione);
             Assert.Equal(CodiceConsolle, formMain.ds.dtInstallatore[0].ConsolleCode);
 
             formMain.ds.dtInstallatore[0].ConsolleCode = 99;
