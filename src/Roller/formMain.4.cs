@@ -164,7 +164,7 @@ namespace Roller
 
                                                 if (delRecord)
                                                 {
-                                                    thisDataGridView.Rows.RemoveAt(dgv.Index);
+                                                    ((DataRowView)dgv.DataBoundItem).Row.Delete();
                                                 }
                                             }
                                         }

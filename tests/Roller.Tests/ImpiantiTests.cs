@@ -113,6 +113,25 @@ namespace Roller.Tests
         }
 
         [Fact]
+        public void DeletesThePlantSelectedInItsGrid()
+        {
+            Programma.NuovoProgetto();
+            NuovoImpianto("Villa", false);
+            int id = NuovoImpianto("Scuola", false);
+            Albero.SelectedNode = Albero.Nodes["impianti"];
+            Programma.Seleziona(F.impiantiDataGridView, 0);
+
+            using (Modale m = new Modale().Messaggio(DialogResult.Yes))
+            {
+                Programma.Chiama(F, "elimina_Click", F, EventArgs.Empty);
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+
+            Assert.Equal(new object[] { "Scuola" }, formMain.ds.dtImpianti.Rows.Cast<DataRow>().Select(r => r["Nome"]).ToArray());
+            Assert.Equal(new[] { "impianto:" + id }, Albero.Nodes["impianti"].Nodes.Cast<TreeNode>().Select(n => n.Name).ToArray());
+        }
+
+        [Fact]
         public void AProtectedPlantOpensOnlyWithItsPassword()
         {
             Programma.NuovoProgetto();

@@ -89,7 +89,7 @@ namespace Roller.Tests
         }
 
         [Fact]
-        public void TheAdministratorAndACustomerOfAKeypadAreNotDeleted()
+        public void DeletesACustomerButNotTheAdministratorNorACustomerOfAKeypad()
         {
             Programma.NuovoProgetto();
             using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
@@ -104,15 +104,16 @@ namespace Roller.Tests
                 Assert.Equal(0, m.RisposteMancanti);
             }
             NuovoContatto("cliente", "Luca", "Bianchi");
+            NuovoContatto("cliente", "Paolo", "Neri");
             // the customer is a user of the keypad (as its property sheet adds it)
             ((dsProgetto.dtFlagUtentiTastieraDataTable)formMain.ds.Tables["dtFlagUtentiTastiera_" + formMain.ds.dtTastiera.Rows[0]["Id"]])
                 .AdddtFlagUtentiTastieraRow(2, 2, 0, true, true, true, true, true, true, true, true, true, false, 0, "");
             Albero.SelectedNode = Albero.Nodes["clienti"];
 
-            for (int riga = 0; riga < 2; riga++)
+            for (int riga = 0; riga < 3; riga++)
             {
                 Programma.Seleziona(F.clientiDataGridView, riga);
-                using (Modale m = new Modale().Messaggio(DialogResult.Yes).Messaggio(DialogResult.OK))
+                using (Modale m = riga < 2 ? new Modale().Messaggio(DialogResult.Yes).Messaggio(DialogResult.OK) : new Modale().Messaggio(DialogResult.Yes))
                 {
                     Programma.Chiama(F, "EliminaOggettoSelezionato");
                     Assert.Equal(0, m.RisposteMancanti);
@@ -121,6 +122,8 @@ namespace Roller.Tests
                 Programma.Libera();
             }
 
+            // only the customer that no keypad uses is gone
+            Assert.Equal(new object[] { "Administrator", "Luca" }, new[] { formMain.ds.dtClienti.Rows[0]["Nome"], formMain.ds.dtClienti.Rows[1]["Nome"] });
             Assert.Equal(2, formMain.ds.dtClienti.Rows.Count);
         }
     }
