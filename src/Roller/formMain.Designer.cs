@@ -1013,6 +1013,8 @@ namespace Roller
             this.findToolStripTextBox.Margin = new System.Windows.Forms.Padding(1, 1, 1, 0);
             this.findToolStripTextBox.Name = "findToolStripTextBox";
             this.findToolStripTextBox.Size = new System.Drawing.Size(100, 24);
+            // Mono lays a text box out at the width of its text: the minimum keeps the designed width
+            this.findToolStripTextBox.TextBox.MinimumSize = new System.Drawing.Size(100, 0);
             this.findToolStripTextBox.KeyDown += new System.Windows.Forms.KeyEventHandler(this.findToolStripTextBox_KeyDown);
             // 
             // findToolStripLabel

@@ -28,7 +28,10 @@ namespace Roller.Tests
             ProgettoTests.AggiungiImpianto("Condominio");
             ProgettoTests.AggiungiDispositivi("0020", 1, "CANCELLO");
 
-            Programma.Campo<ToolStripTextBox>(f, "findToolStripTextBox").Text = "CANCEL";
+            ToolStripTextBox cerca = Programma.Campo<ToolStripTextBox>(f, "findToolStripTextBox");
+            // laid out at its designed width in the shown window, so there is a box to type in
+            Assert.Equal(100, cerca.Width);
+            cerca.Text = "CANCEL";
             Programma.Chiama(f, "findToolStripButton_Click", f, EventArgs.Empty);
 
             ListViewItem trovato = Assert.Single(f.messageListView.Items.Cast<ListViewItem>());

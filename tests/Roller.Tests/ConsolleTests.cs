@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Configuration;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Driver.Message;
@@ -58,6 +59,23 @@ namespace Roller.Tests
             {
                 if (combo.GetItemText(combo.Items[i]) == formMain.rm.GetString(id)) combo.SelectedIndex = i;
             }
+        }
+
+        /// <summary>
+        /// Picks the last article of the receivers, then the category 'id', which has fewer: the
+        /// articles then listed, or the message of what the pick threw
+        /// </summary>
+        internal static string ArticoliDopoUnRicevitore(ComboBox categoria, ComboBox articolo, string id)
+        {
+            Scegli(categoria, "0020");
+            articolo.SelectedIndex = articolo.Items.Count - 1;
+            Exception errore = Record.Exception(() => Scegli(categoria, id));
+            return errore != null ? errore.Message : string.Join("|", articolo.Items.Cast<object>().Select(articolo.GetItemText));
+        }
+
+        internal static string Articoli(params string[] id)
+        {
+            return string.Join("|", id.Select(formMain.rm.GetString));
         }
 
         #region Impostazioni
@@ -191,10 +209,10 @@ namespace Roller.Tests
         [Fact]
         public void ReadsTheSerialNumberOfARemote()
         {
-            string seriale = null, codice = null;
+            string seriale = null, codice = null, articoli = null;
             using (Modale m = new Modale().Poi<formCercaNumeroSeriale>(f =>
             {
-                Scegli(f.categoriaComboBox, "0018");
+                articoli = ArticoliDopoUnRicevitore(f.categoriaComboBox, f.articoloComboBox, "0018");
                 Scegli(f.articoloComboBox, "0300");
                 Programma.Dopo(f, "okButton");
             }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaNumeroSeriale>(f =>
@@ -211,6 +229,7 @@ namespace Roller.Tests
             richiesta.DeviceType = 1;
             richiesta.Layer = 1;
             RollerMessageWithCodeError risposta = RollerDriver.RequestSerialNumber(formMain.UsbPort, richiesta);
+            Assert.Equal(Articoli("0300", "0301"), articoli);
             Assert.Equal(((MessageSerialNumberLayerResponce)risposta.message.Data).SerialNumber.ToString(), seriale);
             Assert.Equal("0", codice);
         }
@@ -246,8 +265,10 @@ namespace Roller.Tests
         [Fact]
         public void ResetsAReceiverAfterConfirmation()
         {
+            string articoli = null;
             using (Modale m = new Modale().Poi<formResetta>(f =>
             {
+                articoli = ArticoliDopoUnRicevitore(f.categoriaComboBox, f.articoloComboBox, "0274");
                 Scegli(f.categoriaComboBox, "0020");
                 Scegli(f.articoloComboBox, "0305");
                 Programma.Dopo(f, "okButton");
@@ -256,6 +277,7 @@ namespace Roller.Tests
                 VoceArea("resetta");
                 Assert.Equal(0, m.MessaggiInattesi);
             }
+            Assert.Equal(Articoli("0310", "0311"), articoli);
             Assert.Equal(formMain.rm.GetString("0201"), Programma.Esito);
             Assert.False(formProgressivo._abort);
             Assert.Equal(6, formProgressivo._resetDevice.CodeDevice);
@@ -334,11 +356,11 @@ namespace Roller.Tests
         {
             ListView elenco = null;
             string[] trovato = null, modificato = null;
-            string programmato = null;
+            string programmato = null, articoli = null;
             int rimaste = -1;
             using (Modale m = new Modale().Poi<formCercaDatiRxXp>(f =>
             {
-                Scegli(f.categoriaComboBox, "0274");
+                articoli = ArticoliDopoUnRicevitore(f.categoriaComboBox, f.articoloComboBox, "0274");
                 Scegli(f.articoloComboBox, "0310");
                 Programma.Campo<RadioButton>(f, "radioButtonCercaPerNumeroSeriale").Checked = true;
                 Programma.Campo<NumericUpDown>(f, "useridNumericUpDown").Value = 7;
@@ -372,6 +394,7 @@ namespace Roller.Tests
                 VoceArea("ricercadatirx");
                 Assert.Equal(0, m.MessaggiInattesi);
             }
+            Assert.Equal(Articoli("0310", "0311"), articoli);
             Assert.Equal(new[] { "007", "0042", "" }, new[] { trovato[1], trovato[2], trovato[3] });
             Assert.Equal(new[] { "PORTONEA", "007", "1234", "2" }, modificato);
             Assert.Equal(formMain.rm.GetString("0201"), programmato);

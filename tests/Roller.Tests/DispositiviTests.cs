@@ -98,6 +98,24 @@ namespace Roller.Tests
         }
 
         [Fact]
+        public void ACategoryPickedAfterTheLastReceiverListsItsArticles()
+        {
+            int impianto = ProgettoConImpianto();
+            Categoria(impianto, "0020");
+            string articoli = null;
+            using (Modale m = new Modale().Poi<formNuovo>(n =>
+            {
+                articoli = ConsolleTests.ArticoliDopoUnRicevitore(n.categoriaComboBox, n.articoloComboBox, "0274");
+                Programma.Clicca(n, "annullaButton");
+            }))
+            {
+                Programma.Chiama(F, "nuovo_Click", F, EventArgs.Empty);
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+            Assert.Equal(ConsolleTests.Articoli("0310", "0311"), articoli);
+        }
+
+        [Fact]
         public void DeletesAReceiverWithItsTable()
         {
             int impianto = ProgettoConImpianto();

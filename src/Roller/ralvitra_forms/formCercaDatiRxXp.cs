@@ -531,11 +531,10 @@ namespace Roller.ralvitra_forms
 			useridNumericUpDown.Width = 120;
 			if (categoriaComboBox.SelectedItem != null)
 			{
-				// The combo is detached before the same ArrayList instance is refilled and
-				// reassigned, because assigning the same reference again would not rebind it to
-				// the new contents.
+				// The combo is detached and bound to a new ArrayList: the binding of a refilled
+				// one would keep its old position, past the end of a shorter list.
 				articoloComboBox.DataSource = null;
-				_dispositiviIdNameCat.Clear();
+				_dispositiviIdNameCat = new System.Collections.ArrayList();
 				ralvitra_class.Categoria cat = (ralvitra_class.Categoria)categoriaComboBox.SelectedItem;
 				// With an empty Id the article combo is left unbound and _categoriaSelezionata
 				// keeps its previous value.

@@ -34,7 +34,7 @@ namespace Roller.ralvitra_forms
 		{ if (categoriaComboBox.SelectedItem != null)
 			   { // svuoto comboboxArticoli
                  articoloComboBox.DataSource = null;
-                 _dispositiviIdNameCat.Clear();
+                 _dispositiviIdNameCat = new System.Collections.ArrayList();
 				 // recupero il valore selezionato
                Categoria it = (Categoria)categoriaComboBox.SelectedItem;
 				 if (it.Id != "")

@@ -329,7 +329,7 @@ namespace Roller.ralvitra_forms
 				articoloComboBox.DataSource = null;
 				tipologiaComboBox.DataSource = null;
 
-				_dispositiviIdNameCat.Clear();
+				_dispositiviIdNameCat = new ArrayList();
 				_tipologieIdName.Clear();
 
 				tipologiaLabel.Visible = false;
