@@ -53,15 +53,9 @@ namespace Roller.Tests
                 .Poi<formNuovoImpianto>(d =>
                 {
                     Programma.Campo<TextBox>(d, "nomeImpTextBox").Text = "Condominio";
-                    ComboBox stato = Programma.Campo<ComboBox>(d, "statoComboBox");
-                    // the first change after Load is the one the form's _saltaAvvioStato flag skips
-                    stato.SelectedIndex = 1;
-                    stato.SelectedIndex = 0;
-                    ComboBox provincia = Programma.Campo<ComboBox>(d, "provinciaComboBox");
-                    provincia.SelectedIndex = Enumerable.Range(0, provincia.Items.Count).First(i => provincia.GetItemText(provincia.Items[i]) == "MI");
+                    Programma.ScegliIndirizzo(d, "Italia", "MI", "Rho", "20017");
                     ComboBox comune = Programma.Campo<ComboBox>(d, "comuneComboBox");
                     comuniMilano = comune.Items.Cast<object>().Select(c => comune.GetItemText(c)).ToArray();
-                    comune.SelectedIndex = Array.IndexOf(comuniMilano, "Rho");
                     Dopo(d, () => Programma.Clicca(d, "sfogliaClientiButton"));
                 })
                 .Poi<formListaRubrica>(r =>
@@ -84,9 +78,25 @@ namespace Roller.Tests
 
             Assert.Equal(new[] { "Milano", "Rho", "Sesto San Giovanni" }, comuniMilano);
             DataRow impianto = formMain.ds.dtImpianti.Rows[0];
-            Assert.Equal(new object[] { "Condominio", "Italia", "MI", "Rho", "1", formMain.ds.dtUtenti.Rows[0]["Id"].ToString() },
-                new[] { impianto["Nome"], impianto["Stato"], impianto["Provincia"], impianto["Comune"], impianto["Cliente"], impianto["Operatore"] });
+            Assert.Equal(new object[] { "Condominio", "Italia", "MI", "Rho", "20017", "1", formMain.ds.dtUtenti.Rows[0]["Id"].ToString() },
+                new[] { impianto["Nome"], impianto["Stato"], impianto["Provincia"], impianto["Comune"], impianto["Cap"], impianto["Cliente"], impianto["Operatore"] });
             Assert.Equal("Condominio", Albero.Nodes["impianti"].Nodes["impianto:" + impianto["Id"]].Text);
+
+            // opened again from its grid the address is all there, and Ok keeps it
+            string[] riaperto = null;
+            Albero.SelectedNode = Albero.Nodes["impianti"];
+            Programma.Seleziona(F.impiantiDataGridView, 0);
+            using (Modale m = new Modale().Poi<formNuovoImpianto>(d =>
+            {
+                riaperto = Programma.Indirizzo(d);
+                Programma.Clicca(d, "okButton");
+            }))
+            {
+                Programma.Chiama(F, "impiantiDataGridView_DoubleClick", F.impiantiDataGridView, EventArgs.Empty);
+                Assert.Equal(0, m.RisposteMancanti);
+            }
+            Assert.Equal(new[] { "Italia", "MI", "Rho", "20017" }, riaperto);
+            Assert.Equal(new object[] { "Italia", "MI", "Rho", "20017" }, new[] { impianto["Stato"], impianto["Provincia"], impianto["Comune"], impianto["Cap"] });
         }
 
         [Fact]

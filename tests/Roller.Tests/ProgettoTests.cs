@@ -272,19 +272,29 @@ namespace Roller.Tests
             azienda.Selected = true;
             azienda.Focused = true;
 
+            string[] riaperto = null;
             using (Modale m = new Modale().Poi<formNuovoProgetto>(p =>
             {
                 Programma.Campo<TextBox>(p, "aziendaTextBox").Text = "Nuova Azienda";
+                Programma.ScegliIndirizzo(p, "Italia", "MI", "Rho", "20017");
+                Programma.Campo<Button>(p, "okButton").PerformClick();
+            }).Poi<formNuovoProgetto>(p =>
+            {
+                riaperto = Programma.Indirizzo(p);
                 Programma.Campo<Button>(p, "okButton").PerformClick();
             }))
             {
                 Programma.Chiama(f, "areaListView_DoubleClick", f.areaListView, EventArgs.Empty);
+                f.NuovoModificaProgetto(true);
                 Assert.Equal(0, m.RisposteMancanti);
                 Assert.Equal(0, m.MessaggiInattesi);
             }
 
             Assert.Equal(1, formMain.ds.dtInstallatore.Count);
             Assert.Equal("Nuova Azienda", formMain.ds.dtInstallatore[0].Azienda);
+            // saved in capitals, found again in the reference data, kept by Ok
+            Assert.Equal(new[] { "Italia", "MI", "Rho", "20017" }, riaperto);
+            Assert.Equal(new[] { "ITALIA", "MI", "RHO", "20017" }, new[] { formMain.ds.dtInstallatore[0].Stato, formMain.ds.dtInstallatore[0].Provincia, formMain.ds.dtInstallatore[0].Comune, formMain.ds.dtInstallatore[0].Cap });
             Assert.Equal(1, formMain.ds.dtClienti.Count);
             Assert.True(f.progettoDaSalvare);
         }

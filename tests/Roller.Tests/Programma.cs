@@ -140,6 +140,24 @@ namespace Roller.Tests
             griglia.Rows[riga].Selected = true;
         }
 
+        static readonly string[] CampiIndirizzo = { "statoComboBox", "provinciaComboBox", "comuneComboBox", "capComboBox" };
+
+        /// <summary>Picks Stato, Provincia, Comune and CAP of an address dialog one after the other, as clicks on their lists do</summary>
+        public static void ScegliIndirizzo(Form f, params string[] voci)
+        {
+            for (int i = 0; i < voci.Length; i++)
+            {
+                ComboBox casella = Campo<ComboBox>(f, CampiIndirizzo[i]);
+                casella.SelectedIndex = casella.FindStringExact(voci[i]);
+            }
+        }
+
+        /// <summary>What the Stato, Provincia, Comune and CAP boxes of an address dialog show</summary>
+        public static string[] Indirizzo(Form f)
+        {
+            return Array.ConvertAll(CampiIndirizzo, nome => Campo<ComboBox>(f, nome).Text);
+        }
+
         /// <summary>A private field of the program's object (a control, a flag)</summary>
         public static T Campo<T>(object oggetto, string nome)
         {

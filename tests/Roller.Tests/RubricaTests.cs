@@ -29,13 +29,14 @@ namespace Roller.Tests
         {
             get { return Programma.Campo<TreeView>(F, "elencoTreeView"); }
         }
-        /// <summary>Inserisci → Cliente/Operatore with a name and a surname</summary>
-        static void NuovoContatto(string tipo, string nome, string cognome)
+        /// <summary>Inserisci → Cliente/Operatore with a name, a surname and the address picked, if any</summary>
+        static void NuovoContatto(string tipo, string nome, string cognome, params string[] indirizzo)
         {
             using (Modale m = new Modale().Poi<formNuovoCliente>(c =>
             {
                 Programma.Campo<TextBox>(c, "nomeTextBox").Text = nome;
                 Programma.Campo<TextBox>(c, "cognomeTextBox").Text = cognome;
+                Programma.ScegliIndirizzo(c, indirizzo);
                 Programma.Clicca(c, "okButton");
             }))
             {
@@ -44,12 +45,14 @@ namespace Roller.Tests
             }
         }
 
-        /// <summary>Double-click on a row of the address book grid, changing the surname</summary>
-        static void CambiaCognome(int riga, string cognome)
+        /// <summary>Double-click on a row of the address book grid, changing the surname: the address the dialog showed</summary>
+        static string[] CambiaCognome(int riga, string cognome)
         {
+            string[] indirizzo = null;
             Programma.Seleziona(F.clientiDataGridView, riga);
             using (Modale m = new Modale().Poi<formNuovoCliente>(c =>
             {
+                indirizzo = Programma.Indirizzo(c);
                 Programma.Campo<TextBox>(c, "cognomeTextBox").Text = cognome;
                 Programma.Clicca(c, "okButton");
             }))
@@ -57,6 +60,7 @@ namespace Roller.Tests
                 Programma.Chiama(F, "clientiDataGridView_DoubleClick", F.clientiDataGridView, EventArgs.Empty);
                 Assert.Equal(0, m.RisposteMancanti);
             }
+            return indirizzo;
         }
 
         [Fact]
@@ -65,13 +69,16 @@ namespace Roller.Tests
             Programma.NuovoProgetto();
             Albero.SelectedNode = Albero.Nodes["clienti"];
 
-            NuovoContatto("cliente", "Luca", "Bianchi");
+            NuovoContatto("cliente", "Luca", "Bianchi", "Italia", "BO", "Bologna", "40122");
             Assert.Equal(2, formMain.ds.dtClienti.Rows.Count);
             Assert.Equal(2, F.clientiDataGridView.Rows.Count);
             Assert.Equal("Bianchi", F.clientiDataGridView.Rows[1].Cells[2].Value);
 
-            CambiaCognome(1, "Verdi");
-            Assert.Equal(new object[] { "Luca", "Verdi" }, new[] { formMain.ds.dtClienti.Rows[1]["Nome"], formMain.ds.dtClienti.Rows[1]["Cognome"] });
+            string[] indirizzo = { "Italia", "BO", "Bologna", "40122" };
+            Assert.Equal(indirizzo, CambiaCognome(1, "Verdi"));
+            System.Data.DataRow cliente = formMain.ds.dtClienti.Rows[1];
+            Assert.Equal(new object[] { "Luca", "Verdi" }, new[] { cliente["Nome"], cliente["Cognome"] });
+            Assert.Equal(indirizzo, new[] { cliente["Stato"], cliente["Provincia"], cliente["Comune"], cliente["Cap"] });
         }
 
         [Fact]

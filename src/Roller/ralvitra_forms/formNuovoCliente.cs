@@ -112,7 +112,7 @@ namespace Roller.ralvitra_forms
 
 		private void statoComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(!_saltaAvvioStato)
+			if(!_saltaAvvioStato && this.statoComboBox.SelectedIndex != -1)
 			{
 				DataRowView riga;
 
@@ -122,7 +122,7 @@ namespace Roller.ralvitra_forms
 
 				this.provinciaComboBox.DataSource = righe;
 				this.provinciaComboBox.DisplayMember = "Provincia";
-				this.provinciaComboBox.Text="";
+				this.provinciaComboBox.SelectedIndex = -1;
 				this._saltaAvvioComune = true;
 				this.comuneComboBox.DataSource = null;
 				this.capComboBox.DataSource = null;
@@ -132,14 +132,14 @@ namespace Roller.ralvitra_forms
 
 		private void provinciaComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(!_saltaAvvioProvince)
+			if(!_saltaAvvioProvince && this.provinciaComboBox.SelectedIndex != -1)
 			{
 				dsCap.dtProvinciaRow rigaP = (dsCap.dtProvinciaRow) this.provinciaComboBox.SelectedValue;
 				DataRow[] righe = this.dsCap.dtComuni.Select("provincia = '" + rigaP[0].ToString().Replace("'", "''") + "' AND stato = '" + rigaP[1].ToString().Replace("'", "''") + "'","comune ASC");
 
 				this.comuneComboBox.DataSource = righe;
 				this.comuneComboBox.DisplayMember = "Comune";
-				this.comuneComboBox.Text="";
+				this.comuneComboBox.SelectedIndex = -1;
 				this.capComboBox.DataSource = null;
 			}
 			this._saltaAvvioProvince = false;
@@ -148,14 +148,14 @@ namespace Roller.ralvitra_forms
 
 		private void comuneComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if(!_saltaAvvioComune)
+			if(!_saltaAvvioComune && this.comuneComboBox.SelectedIndex != -1)
 			{
 				dsCap.dtComuniRow rigaC = (dsCap.dtComuniRow) this.comuneComboBox.SelectedValue;
 				DataRow[] righe = this.dsCap.dtCap.Select("provincia = '" + rigaC["provincia"].ToString().Replace("'", "''") + "' AND stato = '" + rigaC["stato"].ToString().Replace("'", "''") + "' AND comune = '" + rigaC["comune"].ToString().Replace("'", "''") + "'","cap ASC");
 
 				this.capComboBox.DataSource = righe;
 				this.capComboBox.DisplayMember = "Cap";
-				this.capComboBox.Text="";
+				this.capComboBox.SelectedIndex = -1;
 			}
 			this._saltaAvvioComune = false;
 		}
@@ -184,7 +184,7 @@ namespace Roller.ralvitra_forms
 		{
 			this.statoComboBox.DataSource = this.dsCap.dtStato;
 			this.statoComboBox.DisplayMember = "FullName";
-			this.statoComboBox.Text = "";
+			this.statoComboBox.SelectedIndex = -1;
 
 			// VirtualKeyboard -----------------------------------------
 			if (this._type == "clienti")
@@ -232,10 +232,10 @@ namespace Roller.ralvitra_forms
 					this.cognomeTextBox.Text = chk[0]["cognome"].ToString();
 					this.aziendaTextBox.Text = chk[0]["azienda"].ToString();
 					this.indirizzoTextBox.Text = chk[0]["indirizzo"].ToString();
-					this.capComboBox.Text = chk[0]["cap"].ToString();
-					this.comuneComboBox.Text = chk[0]["comune"].ToString();
-					this.provinciaComboBox.Text = chk[0]["provincia"].ToString();
 					this.statoComboBox.Text = chk[0]["stato"].ToString();
+					this.provinciaComboBox.Text = chk[0]["provincia"].ToString();
+					this.comuneComboBox.Text = chk[0]["comune"].ToString();
+					this.capComboBox.Text = chk[0]["cap"].ToString();
 					this.telefonoTextBox.Text = chk[0]["telefono_1"].ToString();
 					this.faxTextBox.Text = chk[0]["fax"].ToString();
 					this.emailTextBox.Text = chk[0]["email"].ToString();

@@ -134,7 +134,7 @@ namespace Roller.ralvitra_forms
         {
             statoComboBox.DataSource = dsCap.dtStato;
             statoComboBox.DisplayMember = "FullName";
-            statoComboBox.Text = "";
+            statoComboBox.SelectedIndex = -1;
 
             personalizzatoCheckBox.Enabled = true;
 
@@ -147,10 +147,10 @@ namespace Roller.ralvitra_forms
                 {
                     nomeImpTextBox.Text = (string)r[0]["nome"];
                     indirizzoTextBox.Text = (string)r[0]["indirizzo"];
-                    capComboBox.Text = (string)r[0]["cap"];
-                    comuneComboBox.Text = (string)r[0]["comune"];
-                    provinciaComboBox.Text = (string)r[0]["provincia"];
                     statoComboBox.Text = (string)r[0]["stato"];
+                    provinciaComboBox.Text = (string)r[0]["provincia"];
+                    comuneComboBox.Text = (string)r[0]["comune"];
+                    capComboBox.Text = (string)r[0]["cap"];
                     telefonoTextBox.Text = (string)r[0]["telefono_1"];
                     faxTextBox.Text = (string)r[0]["fax"];
                     emailTextBox.Text = (string)r[0]["email"];
@@ -471,14 +471,14 @@ namespace Roller.ralvitra_forms
 
         private void statoComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!_saltaAvvioStato)
+            if (!_saltaAvvioStato && statoComboBox.SelectedIndex != -1)
             {
                 DataRowView dr = (DataRowView)statoComboBox.SelectedValue;
                 DataRow[] prov = dsCap.dtProvincia.Select("stato = '" + dr[0].ToString() + "'", "provincia ASC");
 
                 provinciaComboBox.DataSource = prov;
                 provinciaComboBox.DisplayMember = "Provincia";
-                provinciaComboBox.Text = "";
+                provinciaComboBox.SelectedIndex = -1;
 
                 _saltaAvvioComune = true;
                 comuneComboBox.DataSource = null;
@@ -490,14 +490,14 @@ namespace Roller.ralvitra_forms
 
         private void provinciaComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!_saltaAvvioProvince)
+            if (!_saltaAvvioProvince && provinciaComboBox.SelectedIndex != -1)
             {
                 dsCap.dtProvinciaRow dr = (dsCap.dtProvinciaRow)provinciaComboBox.SelectedValue;
                 DataRow[] comune = dsCap.dtComuni.Select("provincia = '" + dr[0].ToString() + "' AND stato = '" + dr[1].ToString() + "'", "comune ASC");
 
                 comuneComboBox.DataSource = comune;
                 comuneComboBox.DisplayMember = "Comune";
-                comuneComboBox.Text = "";
+                comuneComboBox.SelectedIndex = -1;
 
                 capComboBox.DataSource = null;
             }
@@ -507,14 +507,14 @@ namespace Roller.ralvitra_forms
 
         private void comuneComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (!_saltaAvvioComune)
+            if (!_saltaAvvioComune && comuneComboBox.SelectedIndex != -1)
             {
                 dsCap.dtComuniRow dr = (dsCap.dtComuniRow)comuneComboBox.SelectedValue;
                 DataRow[] cap = dsCap.dtCap.Select("provincia = '" + dr["provincia"].ToString() + "' AND stato = '" + dr["stato"].ToString() + "' AND comune = '" + dr["comune"].ToString() + "'", "cap ASC");
 
                 capComboBox.DataSource = cap;
                 capComboBox.DisplayMember = "Cap";
-                capComboBox.Text = "";
+                capComboBox.SelectedIndex = -1;
 
             }
 

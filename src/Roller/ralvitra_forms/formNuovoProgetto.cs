@@ -85,7 +85,7 @@ namespace Roller.ralvitra_forms
 
 			statoComboBox.DataSource = dsCap.dtStato;
 			statoComboBox.DisplayMember = "FullName";
-			statoComboBox.Text = "";
+			statoComboBox.SelectedIndex = -1;
 
 			// *** Cartella di Progetto ***
 			bool _cartella = false;
@@ -131,10 +131,10 @@ namespace Roller.ralvitra_forms
 				statoComboBox.Text		= (string)ds.dtInstallatore.Rows[0]["stato"];
 				cdfTextBox.Text			= (string)ds.dtInstallatore.Rows[0]["cdf"];
 				faxTextBox.Text			= (string)ds.dtInstallatore.Rows[0]["fax"];
-				capComboBox.Text		= (string)ds.dtInstallatore.Rows[0]["cap"];
 				provinciaComboBox.Text	= (string)ds.dtInstallatore.Rows[0]["provincia"];
 				emailTextBox.Text		= (string)ds.dtInstallatore.Rows[0]["email"];
 				comuneComboBox.Text		= (string)ds.dtInstallatore.Rows[0]["comune"];
+				capComboBox.Text		= (string)ds.dtInstallatore.Rows[0]["cap"];
 			}
 
 		}
@@ -288,13 +288,13 @@ namespace Roller.ralvitra_forms
 
 		private void statoComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!_saltaAvvioStato)
+			if (!_saltaAvvioStato && statoComboBox.SelectedIndex != -1)
 			{
 				DataRowView row = (DataRowView) statoComboBox.SelectedValue;
 				DataRow[] rows = dsCap.dtProvincia.Select ("stato = '" + row[0].ToString().Replace("'", "''")+"'", "provincia ASC");
 				provinciaComboBox.DataSource=rows;
 				provinciaComboBox.DisplayMember="Provincia";
-				provinciaComboBox.Text = "";
+				provinciaComboBox.SelectedIndex = -1;
 				_saltaAvvioComune=true;
 				comuneComboBox.DataSource=null;
 				capComboBox.DataSource=null;
@@ -304,13 +304,13 @@ namespace Roller.ralvitra_forms
 
 		private void provinciaComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!_saltaAvvioProvince )
+			if (!_saltaAvvioProvince && provinciaComboBox.SelectedIndex != -1)
 			{
 				dsCap.dtProvinciaRow row = (dsCap.dtProvinciaRow) provinciaComboBox.SelectedValue;
 				DataRow[] rows = dsCap.dtComuni.Select ("provincia = '" + row[0].ToString().Replace("'", "''")+"' AND stato = '" + row[1].ToString().Replace("'", "''") + "'" , "comune ASC");
 				comuneComboBox.DataSource=rows;
 				comuneComboBox.DisplayMember="Comune";
-				comuneComboBox.Text = "";
+				comuneComboBox.SelectedIndex = -1;
 				capComboBox.DataSource=null;
 			}
 			_saltaAvvioProvince=false;
@@ -318,14 +318,14 @@ namespace Roller.ralvitra_forms
 
 		private void comuneComboBox_SelectedIndexChanged(object sender, System.EventArgs e)
 		{
-			if (!_saltaAvvioComune )
+			if (!_saltaAvvioComune && comuneComboBox.SelectedIndex != -1)
 			{
 				dsCap.dtComuniRow row = (dsCap.dtComuniRow) comuneComboBox.SelectedValue;
 				DataRow[] rows = dsCap.dtCap.Select ("provincia = '" + row["provincia"].ToString().Replace("'", "''")+"' AND stato = '" + row["stato"].ToString().Replace("'", "''") + "'" 
 					+ " AND comune = '" + row["comune"].ToString().Replace("'", "''") + "'", "cap ASC");
 				capComboBox.DataSource=rows;
 				capComboBox.DisplayMember="Cap";
-				capComboBox.Text = "";
+				capComboBox.SelectedIndex = -1;
 			}
 			_saltaAvvioComune=false;
 		}
