@@ -657,7 +657,7 @@ namespace Driver.Message
                                     resendMessage = true;
                                 }
                                 //Se ho avuto un timeout di trasmissione...
-                                if ((timeout > 100) && (validateRepeat == 0) && (!timeoutExceded))
+                                if ((timeout > 100) && (!timeoutExceded))
                                 {
                                     rewriteRepeat++;
                                     timeout = 0;
@@ -701,11 +701,12 @@ namespace Driver.Message
 
         private static FTDI GetMyFtdi(UInt32 UsbPort, string TipoMessaggio)
         {
+            FTDI myFtdi = null;
             try
             {
                 FTDI.FT_STATUS ftStatus = FTDI.FT_STATUS.FT_OK;
 
-                FTDI myFtdi = new FTDI();
+                myFtdi = new FTDI();
 
                 ftStatus = myFtdi.OpenByLocation(UsbPort);
 
@@ -713,15 +714,15 @@ namespace Driver.Message
 
                 ftStatus = myFtdi.SetBaudRate(Convert.ToUInt32(76800));
 
-                if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
+                if (ftStatus != FTDI.FT_STATUS.FT_OK) { myFtdi.Close(); return (null); }
 
                 ftStatus = myFtdi.SetDataCharacteristics(8, 0, 0);
 
-                if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
+                if (ftStatus != FTDI.FT_STATUS.FT_OK) { myFtdi.Close(); return (null); }
 
                 ftStatus = myFtdi.SetTimeouts(100, 0);
 
-                if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
+                if (ftStatus != FTDI.FT_STATUS.FT_OK) { myFtdi.Close(); return (null); }
 
                 return (myFtdi);
             }
@@ -729,6 +730,8 @@ namespace Driver.Message
             {
 
                 SegnalazioneErrore("Exception: " + excep.Message + " - Tipo Messaggio: " + TipoMessaggio);
+
+                if (myFtdi != null && myFtdi.IsOpen) myFtdi.Close();
 
                 return (null);
             }

@@ -2390,7 +2390,7 @@ namespace Driver.Message
 
         /// <summary>
         /// Decodes a head of status, Frequence and TypeDatas, then layer-1 fields from index 9 to
-        /// 17 and layer-2 fields from 18 to 27, a 22-byte payload and a 31-byte reply. This
+        /// 18 and layer-2 fields from 19 to 28, a 23-byte payload and a 32-byte reply. This
         /// standard layout has no channel groups, only serial, layer, substitute and output bytes.
         /// </summary>
         static private RollerMessageWithCodeError ValidateMessageUploadDataStandardTxAllLayerResponce(RollerMessage responce, byte[] returnValue)
@@ -2419,20 +2419,21 @@ namespace Driver.Message
                                     m.SerialNumberL1 = HexToUInt32(returnValue[9], returnValue[10], returnValue[11], returnValue[12]);
                                     m.LayerL1 = returnValue[13];
                                     m.SubstituteCodeL1 = returnValue[14];
-                                    m.OutChannel2L1 = returnValue[15];
-                                    m.OutChannel3L1 = returnValue[16];
-                                    m.OutChannel4L1 = returnValue[17];
-                                    // The layer-2 serial starts at 18, directly after the last
-                                    // layer-1 byte at 17.
-                                    m.SerialNumberL2 = HexToUInt32(returnValue[18], returnValue[19], returnValue[20], returnValue[21]);
-                                    m.LayerL2 = returnValue[22];
-                                    m.SubstituteCodeL2 = returnValue[23];
-                                    // The four layer-2 output bytes run from 24 to 27, so the
-                                    // checksum sits at 28 and 29.
-                                    m.OutChannel1L2 = returnValue[24];
-                                    m.OutChannel2L2 = returnValue[25];
-                                    m.OutChannel3L2 = returnValue[26];
-                                    m.OutChannel4L2 = returnValue[27];
+                                    m.OutChannel1L1 = returnValue[15];
+                                    m.OutChannel2L1 = returnValue[16];
+                                    m.OutChannel3L1 = returnValue[17];
+                                    m.OutChannel4L1 = returnValue[18];
+                                    // The layer-2 serial starts at 19, directly after the last
+                                    // layer-1 byte at 18.
+                                    m.SerialNumberL2 = HexToUInt32(returnValue[19], returnValue[20], returnValue[21], returnValue[22]);
+                                    m.LayerL2 = returnValue[23];
+                                    m.SubstituteCodeL2 = returnValue[24];
+                                    // The four layer-2 output bytes run from 25 to 28, so the
+                                    // checksum sits at 29 and 30.
+                                    m.OutChannel1L2 = returnValue[25];
+                                    m.OutChannel2L2 = returnValue[26];
+                                    m.OutChannel3L2 = returnValue[27];
+                                    m.OutChannel4L2 = returnValue[28];
 
                                     responce.Data = m;
 
@@ -5124,6 +5125,12 @@ namespace Driver.Message
         /// </summary>
         static bool ValidateCrc(byte[] returnValue, byte lenghtMessage, int startIndex)
         {
+            // A length byte that points past the reply leaves no checksum to compare.
+            if (startIndex + lenghtMessage + 1 >= returnValue.Length)
+            {
+                return false;
+            }
+
             // ToString("X2") always yields two hex digits, so the joined string below has four
             // digits and always fits a ushort.
             string crchi = returnValue[startIndex + lenghtMessage].ToString("X2");
