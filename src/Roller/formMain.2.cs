@@ -302,7 +302,7 @@ namespace Roller
                 if (_nomeProgetto != "")
                 {
                     //Funzione su File...Salva Progetto come
-                    saveFileDialog1.FileName = _nomeProgetto.Split('.')[0];
+                    saveFileDialog1.FileName = Path.ChangeExtension(_nomeProgetto, null);
                     if (Directory.Exists(System.Windows.Forms.Application.StartupPath + "\\projects"))
                     {
 		                saveFileDialog1.InitialDirectory = System.Windows.Forms.Application.StartupPath + "\\projects";
@@ -375,6 +375,16 @@ namespace Roller
         private void elimina_Click(object sender, EventArgs e)
         {
         	EliminaOggettoSelezionato();
+        }
+
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // Canc in una cella in modifica cancella il testo della cella, non il record
+            if (keyData == Keys.Delete && (impiantiDataGridView.IsCurrentCellInEditMode || clientiDataGridView.IsCurrentCellInEditMode || deviceDataGridView.IsCurrentCellInEditMode))
+            {
+                return false;
+            }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
         
         private void contextMenuStrip1_Opening(object sender, CancelEventArgs e)

@@ -40,7 +40,7 @@ namespace Roller
                                     dsProgetto.dtTxRow rw = ds.dtTx.AdddtTxRow((string)dr[0]["Articolo"], (string)dr[0]["Nome"], (uint)dr[0]["NumeroSerialeLayer1"],
                                         (string)dr[0]["Impianto"], (string)dr[0]["Cliente"], (string)dr[0]["Code"], (string)dr[0]["Tipologia"],
                                         (string)dr[0]["DatiCanali"], DateTime.Now, (string)dr[0]["Descrizione"], newSubstitutiveCode, false, false, (bool)dr[0]["AbilitaLayer2"],
-                                        (ushort)dr[0]["CounterLayer1"], (uint)dr[0]["NumeroSerialeLayer2"], (ushort)dr[0]["CounterLayer1"], (ushort)dr[0]["EePosition"], (uint)dr[0]["CardRangeDa"],
+                                        (ushort)dr[0]["CounterLayer1"], (uint)dr[0]["NumeroSerialeLayer2"], (ushort)dr[0]["CounterLayer2"], (ushort)dr[0]["EePosition"], (uint)dr[0]["CardRangeDa"],
                                         (uint)dr[0]["CardRangeA"], (bool)dr[0]["AbilitaTasto"], false, false);
 
                                     // imposta il dispositivo sostituito con lo stato obsoleto

@@ -233,7 +233,7 @@ namespace Roller
                             {
                                 Roller.dati.dsProgetto.dtTxRow _retRow = formMain.ds.dtTx.AdddtTxRow((string)_rows[0]["Articolo"], (string)_rows[0]["Nome"], (uint)0, (string)_rows[0]["Impianto"],
                                     (string)_rows[0]["Cliente"], (string)_rows[0]["Code"], (string)_rows[0]["Tipologia"], (string)_rows[0]["DatiCanali"], DateTime.Now, (string)_rows[0]["Descrizione"],
-                                    (byte)0, (bool)false, (bool)false, (bool)_rows[0]["AbilitaLayer2"], (UInt16)_rows[0]["CounterLayer1"], (uint)0, (UInt16)_rows[0]["CounterLayer1"],
+                                    (byte)0, (bool)false, (bool)false, (bool)_rows[0]["AbilitaLayer2"], (UInt16)_rows[0]["CounterLayer1"], (uint)0, (UInt16)_rows[0]["CounterLayer2"],
                                     (UInt16)_rows[0]["EePosition"], (uint)_rows[0]["CardRangeDa"], (uint)_rows[0]["CardRangeA"],
                                     (bool)_rows[0]["AbilitaTasto"], (bool)_rows[0]["DisabilitaAutoapprendimento"], (bool)true);
 
@@ -416,7 +416,7 @@ namespace Roller
                 string _letter = findToolStripTextBox.Text.Trim();
                 if (_letter != "")
                 {
-                    string _filterLetter = _letter.Replace("'", "''");
+                    string _filterLetter = System.Text.RegularExpressions.Regex.Replace(_letter.Replace("'", "''"), @"[\[\]*%]", "[$0]");
                     messageListView.Items.Clear();
                     titleLogToolStripLabel.Text = formMain.rm.GetString("0245") + ": " + _letter;
                     for (int i = 0; i < ds.Tables.Count; i++)
@@ -456,6 +456,9 @@ namespace Roller
                                             ListViewItem _item = new ListViewItem();
                                             _item.Text = _retRows[k]["Id"].ToString();
                                             _item.Tag = ds.Tables[i].TableName + ":" + _retRows[k]["Id"].ToString();
+                                            // un record trovato in più colonne compare una volta sola
+                                            _item.Name = _item.Tag.ToString();
+                                            if (messageListView.Items.ContainsKey(_item.Name)) continue;
                                             
                                             string _nomeDispositivo = "";
                                             string _descrizioneDispositivo = "";

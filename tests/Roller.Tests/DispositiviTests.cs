@@ -161,6 +161,7 @@ namespace Roller.Tests
             int impianto = ProgettoConImpianto();
             Aggiungi(impianto, "0018", "GARAGE");
             DataRow vecchio = formMain.ds.dtTx.Rows[0];
+            vecchio["CounterLayer2"] = (ushort)7;
             Programma.Seleziona(Griglia, 0);
 
             using (Modale m = new Modale().Messaggio(DialogResult.Yes))
@@ -174,6 +175,7 @@ namespace Roller.Tests
             Assert.True((bool)vecchio["Obsoleto"]);
             Assert.False((bool)nuovo["Obsoleto"]);
             Assert.Equal(Convert.ToInt32(vecchio["CodiceSostitutivo"]) + 1, Convert.ToInt32(nuovo["CodiceSostitutivo"]));
+            Assert.Equal(new object[] { vecchio["CounterLayer1"], (ushort)7 }, new[] { nuovo["CounterLayer1"], nuovo["CounterLayer2"] });
             Assert.Equal(2, Griglia.Rows.Count);
             DataGridViewCellFormattingEventArgs formato = new DataGridViewCellFormattingEventArgs(0, 0, Griglia.Rows[0].Cells[0].Value, typeof(string), new DataGridViewCellStyle());
             Programma.Chiama(F, "deviceDataGridView_CellFormatting", Griglia, formato);

@@ -339,7 +339,8 @@ namespace Roller.ralvitra_class
                 Type check = t;
                 while (check != null && check.IsArray) check = check.GetElementType();
                 if (check != null && (check == typeof(dsProgetto)
-                    || check.Namespace == "System.Data"
+                    || check == typeof(SerializationFormat)
+                    || check == typeof(SchemaSerializationMode)
                     || check.IsPrimitive
                     || check == typeof(string)
                     || check == typeof(decimal)
