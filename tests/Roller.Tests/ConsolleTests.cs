@@ -311,10 +311,15 @@ namespace Roller.Tests
             ListView elenco = null;
             string[] trovato = null, modificato = null, programmato = null;
             int rimaste = -1;
+            Exception segno = null;
             using (Modale m = new Modale().Poi<formCercaDatiRxXp>(f =>
             {
                 Scegli(f.articoloComboBox, "0305");
                 Programma.Campo<RadioButton>(f, "radioButtonCercaPerNumeroSeriale").Checked = true;
+                // a lone minus typed in the box is not a number yet
+                NumericUpDown cerca = Programma.Campo<NumericUpDown>(f, "numericUpDownCerca");
+                cerca.Text = "-";
+                segno = Record.Exception(() => Programma.Chiama(f, "numericUpDownCerca_KeyUp", cerca, new KeyEventArgs(Keys.OemMinus)));
                 Programma.Campo<NumericUpDown>(f, "numericUpDownCerca").Value = cercato;
                 elenco = Programma.Campo<ListView>(f, "listViewRisRicerca");
                 Programma.Dopo(f, "okButton");
@@ -344,6 +349,7 @@ namespace Roller.Tests
                 VoceArea("ricercadatirx");
                 Assert.Equal(0, m.MessaggiInattesi);
             }
+            Assert.Null(segno);
             Assert.Equal(new[] { "5", "7", "0", formMain.rm.GetString("0264") }, new[] { trovato[1], trovato[2], trovato[3], trovato[4] });
             Assert.Equal(new[] { "CANCELLO", "5", "7", "4" }, new[] { modificato[0], modificato[1], modificato[2], modificato[3] });
             // la posizione EE che il ricevitore restituisce (qui il numero di serie inviato)

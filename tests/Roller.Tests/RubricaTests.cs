@@ -55,6 +55,8 @@ namespace Roller.Tests
                 indirizzo = Programma.Indirizzo(c);
                 Programma.Campo<TextBox>(c, "cognomeTextBox").Text = cognome;
                 Programma.Clicca(c, "okButton");
+                // a dialog that Ok leaves open is closed, so the test does not wait on it
+                if (c.Visible) c.DialogResult = DialogResult.Cancel;
             }))
             {
                 Programma.Chiama(F, "clientiDataGridView_DoubleClick", F.clientiDataGridView, EventArgs.Empty);
@@ -79,6 +81,11 @@ namespace Roller.Tests
             System.Data.DataRow cliente = formMain.ds.dtClienti.Rows[1];
             Assert.Equal(new object[] { "Luca", "Verdi" }, new[] { cliente["Nome"], cliente["Cognome"] });
             Assert.Equal(indirizzo, new[] { cliente["Stato"], cliente["Provincia"], cliente["Comune"], cliente["Cap"] });
+
+            // a customer with no password opens for editing as well
+            cliente["Password"] = DBNull.Value;
+            CambiaCognome(1, "Rossi");
+            Assert.Equal("Rossi", cliente["Cognome"]);
         }
 
         [Fact]

@@ -887,7 +887,8 @@ namespace Roller.ralvitra_forms
 			{
 				if (numericUpDownCerca.Text != "")
 				{
-					if (Convert.ToInt32(numericUpDownCerca.Text) > max)
+					long valore;
+					if (long.TryParse(numericUpDownCerca.Text, out valore) && valore > max)
 					{
 						MessageBox.Show(this, rm.GetString("0254") + ": '" + max + "' !", Settings.Default.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						numericUpDownCerca.Validate();

@@ -98,6 +98,7 @@ namespace Roller.ralvitra_forms
                         if (progressivo.ShowDialog(this) == DialogResult.OK)
                         {
                         }
+                        progressivo.Dispose();
                     }
                 }
             }

@@ -246,7 +246,8 @@ namespace Roller.ralvitra_forms
 					//VirtualKeyboard ----------------------------------------
 					if (this._type == "clienti")
 					{
-						this.passwordDigitNumericUpDown.Value = System.Convert.ToDecimal(chk[0]["password"]);
+						if (chk[0]["password"] != DBNull.Value)
+							this.passwordDigitNumericUpDown.Value = System.Convert.ToDecimal(chk[0]["password"]);
 						this.nomeBreveTextBox.Text = chk[0]["nomebreve"].ToString();				
 					}
 				}

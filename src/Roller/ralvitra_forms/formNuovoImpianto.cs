@@ -264,6 +264,7 @@ namespace Roller.ralvitra_forms
                 errorProvider1.SetError(progressivoNumericUpDown, "!");
                 Valido = false;
             }
+            else errorProvider1.SetError(progressivoNumericUpDown, "");
 
             if (nomeImpTextBox.Text == "")
             {
@@ -336,7 +337,7 @@ namespace Roller.ralvitra_forms
                         DataRow[] dr = ds.dtTipologia.Select("Impianto = '" + ds.dtImpianti[i]["Id"].ToString() + "'");
                         // Verifica che per l'impianto corrente non esistano già tipologie
                         // In questo caso non caricare
-                        if (dr.Length < Roller.Properties.Settings.Default.MaxTypes)
+                        if (dr.Length == 0)
                         {
                             for (Int16 j = 1; j <= Roller.Properties.Settings.Default.MaxTypes; j++)
                             {

@@ -1773,7 +1773,7 @@ namespace Roller.ralvitra_forms
 
                #region Scarico i dati dalle tabelle ee
 
-               if (isPostCarica && _rxDatasFromXpTx.Length > 0)
+               if (isPostCarica && _rxDatasFromXpTx != null && _rxDatasFromXpTx.Length > 0)
                {
                   if (_errorCode == _successCode)
                   {
@@ -1781,7 +1781,7 @@ namespace Roller.ralvitra_forms
 
                      float NewRecordValue = (Convert.ToSingle(35) / Convert.ToSingle(_rxDatasFromXpTx.Length));
                      MessageDownloadDataRxFromXpTxRequest _downloadRxFromXpTxReq = new MessageDownloadDataRxFromXpTxRequest();
-                     for (int _i = 0; _i < _rxDatasFromXpTx.Length; _i++)
+                     for (int _i = 0; _i < _rxDatasFromXpTx.Length && _errorCode == _successCode; _i++)
                      {
                         if (_rxDatasFromXpTx[_i].SerialNumber != 0)
                         {
@@ -2272,7 +2272,7 @@ namespace Roller.ralvitra_forms
 
                #endregion
                #region Programmo le tastiere/radiocomandi
-               if (isPostCarica && _tastieraDatasFromUsers.Length > 0)
+               if (isPostCarica && _tastieraDatasFromUsers != null && _tastieraDatasFromUsers.Length > 0)
                {
                   if (_errorCode == _successCode)
                   {
@@ -2280,7 +2280,7 @@ namespace Roller.ralvitra_forms
 
                      float NewRecordValue = (Convert.ToSingle(35) / Convert.ToSingle(_tastieraDatasFromUsers.Length));
                      MessageDownloadDataStandardKeyRadioRequest _rollerDownloadKeyRadioReq = new MessageDownloadDataStandardKeyRadioRequest();
-                     for (int _i = 0; _i < _tastieraDatasFromUsers.Length; _i++)
+                     for (int _i = 0; _i < _tastieraDatasFromUsers.Length && _errorCode == _successCode; _i++)
                      {
                         if (_tastieraDatasFromUsers[_i].Flag != 2)
                         {
@@ -2715,7 +2715,7 @@ namespace Roller.ralvitra_forms
                if (_errorCode == _successCode)
                {
                   MessageDownloadDataRxFromXpTxRequest _downloadRxFromXpTxReq = new MessageDownloadDataRxFromXpTxRequest();
-                  for (int _i = 0; _i < _rxDatasFromXpTx.Length; _i++)
+                  for (int _i = 0; _i < _rxDatasFromXpTx.Length && _errorCode == _successCode; _i++)
                   {
                      if (_rxDatasFromXpTx[_i].SerialNumber != 0)
                      {
@@ -3003,7 +3003,7 @@ namespace Roller.ralvitra_forms
                UpdateProgressBar(4, "");
                if (_writeFirmwareDatas.Length > 0)
                {
-                  annullaButton.Enabled = false;
+                  Invoke((System.Windows.Forms.MethodInvoker)delegate { annullaButton.Enabled = false; });
                   #region Aggiornamento Firmware
                   if (_errorCode == _successCode)
                   {
@@ -3048,7 +3048,7 @@ namespace Roller.ralvitra_forms
 
                   #endregion
                }
-               annullaButton.Enabled = true;
+               Invoke((System.Windows.Forms.MethodInvoker)delegate { annullaButton.Enabled = true; });
                if (_errorCode == _successCode)
                {
                   _writeFirmware.Programmato = true;

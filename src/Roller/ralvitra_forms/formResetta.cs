@@ -87,6 +87,7 @@ namespace Roller.ralvitra_forms
                    }
                    formProgressivo._typeDevice = "ResetDevice";
                    dlg.ShowDialog(this);
+                   dlg.Dispose();
 		       } // end if yes
 		   } // end if articoloComboBox.SelectedItem != null
            } // end try

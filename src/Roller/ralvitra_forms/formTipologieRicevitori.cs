@@ -35,7 +35,7 @@ namespace Roller.ralvitra_forms
 			    {   if (item.Id == _impianto)
 				       _impianto = item.Name;
 			    } // end foreach
-			   int indice = impiantoComboBox.FindString(_impianto);
+			   int indice = impiantoComboBox.FindStringExact(_impianto);
 			   impiantoComboBox.SelectedIndex = indice;
 		    } // end if _impianto
 		}
@@ -55,7 +55,7 @@ namespace Roller.ralvitra_forms
         {    if (impiantoComboBox.SelectedValue != null)
 	       { // recupero il valore selezionato, che è una stringa
 	         string iv = impiantoComboBox.SelectedValue.ToString();
-             DataRow[] drs = ds.dtTipologia.Select("Impianto = '" + iv.Replace("'", "''") + "'");
+             DataView drs = new DataView(ds.dtTipologia, "Impianto = '" + iv.Replace("'", "''") + "'", "", DataViewRowState.CurrentRows);
 		     tipologieDataGridView.Columns[0].DataPropertyName = "Code";
 		     tipologieDataGridView.Columns[1].DataPropertyName = "Nome";
 		     tipologieDataGridView.Columns[2].DataPropertyName = "Descrizione";
@@ -75,8 +75,8 @@ namespace Roller.ralvitra_forms
         {// visualizzo l'errore sulla riga e sulla cella
 	    if(e.Exception is ConstraintException)
 	    {   DataGridView view = (DataGridView)sender;
-		    view.Rows[e.RowIndex].ErrorText = "null";
-		    view.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = "null";
+		    view.Rows[e.RowIndex].ErrorText = e.Exception.Message;
+		    view.Rows[e.RowIndex].Cells[e.ColumnIndex].ErrorText = e.Exception.Message;
 		    e.ThrowException = false;
 	    } // end if
         }
