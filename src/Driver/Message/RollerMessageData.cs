@@ -247,8 +247,8 @@ namespace Driver.Message
                         {
                             // returnValue[5] is the payload length, and ValidateCrc reads the two
                             // checksum bytes that follow that many payload bytes counted from
-                            // index 6. If the length byte points beyond the array, that lookup
-                            // throws IndexOutOfRangeException instead of returning a code.
+                            // index 6. If the length byte points beyond the array, ValidateCrc
+                            // returns false, which gives code 2.
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
                                 // The first payload byte is the status, and only 0xf0 is accepted
@@ -307,7 +307,8 @@ namespace Driver.Message
                             {
                                 // In a 10-byte reply the length byte should be 1, which puts the
                                 // checksum at indices 7 and 8 and the end byte at 9. A larger
-                                // length byte makes ValidateCrc index past the array and throw.
+                                // length byte moves the place ValidateCrc reads the checksum
+                                // from, and past the array it returns false, which gives code 2.
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
                                     // Only 0xf1 is accepted here; a short reply carrying 0xf0 or
