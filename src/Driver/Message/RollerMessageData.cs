@@ -2852,8 +2852,8 @@ namespace Driver.Message
 
         /// <summary>
         /// Decodes status, Frequence, a 16-bit EePosition at 8 to 9, the bytes at 10 and 11, and a
-        /// 64-bit Name at 12 to 19. The payload ends at 19, so a matching reply is 23 bytes, with
-        /// the checksum at 20 and 21.
+        /// 64-bit Name at 12 to 19. The struct marshals to 17 bytes, so a matching reply is 26
+        /// bytes, with the checksum at 23 and 24; the bytes from 20 to 22 are not read.
         /// </summary>
         static private RollerMessageWithCodeError ValidateMessageDownloadDataXpFromCardResponce(RollerMessage responce, byte[] returnValue)
         {
@@ -4503,8 +4503,8 @@ namespace Driver.Message
         /// <summary>
         /// Decodes status, Frequence, RangeFrom at 8 to 9, RangeTo at 10 to 11, EnableButton at 12,
         /// PowerSupply at 13, ButtonCode at 14 to 22, CountUserInMemo at 23 to 24 and Counter at 25
-        /// to 26. That is a 21-byte payload and a 30-byte reply; no password or range button bytes
-        /// are read.
+        /// to 26. The struct, which also holds CustomStandard and SerialNumber, marshals to 26
+        /// bytes, so a matching reply is 35 bytes; no password or range button bytes are read.
         /// </summary>
         static private RollerMessageWithCodeError ValidateMessageUploadStandardKeyRadioResponce(RollerMessage responce, byte[] returnValue)
         {
