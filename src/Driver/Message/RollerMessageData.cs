@@ -5134,21 +5134,21 @@ namespace Driver.Message
 
             // ToString("X2") always yields two hex digits, so the joined string below has four
             // digits and always fits a ushort.
-            string crchi = returnValue[startIndex + lenghtMessage].ToString("X2");
-            string crclo = returnValue[startIndex + lenghtMessage + 1].ToString("X2");
+            string crcLow = returnValue[startIndex + lenghtMessage].ToString("X2");
+            string crcHigh = returnValue[startIndex + lenghtMessage + 1].ToString("X2");
 
             // Putting the later byte first in the string makes the byte at the higher index the
             // high-order half of the value.
-            string crcs = crclo + crchi;
+            string crcHex = crcHigh + crcLow;
 
-            ushort crco = UInt16.Parse(crcs, System.Globalization.NumberStyles.HexNumber);
+            ushort crcReceived = UInt16.Parse(crcHex, System.Globalization.NumberStyles.HexNumber);
 
             // The third argument is the index just past the payload; for a request the payload
             // starts at 0, so the same position equals data.Length there.
-            ushort crco16 = RollerMessage.CreateCrc(returnValue, startIndex, startIndex + lenghtMessage);
+            ushort crcComputed = RollerMessage.CreateCrc(returnValue, startIndex, startIndex + lenghtMessage);
 
             // A mismatch returns false, which every validator turns into code 2.
-            if (crco == crco16)
+            if (crcReceived == crcComputed)
             {
                 return true;
             }
