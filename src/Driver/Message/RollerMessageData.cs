@@ -42,11 +42,11 @@ namespace Driver.Message
             // The start value 0x02 and the end value 0x03 are the same ones
             // CreateDefaultResponceRollerMessage puts into the reply template, which the
             // validators then compare with the received first and last bytes.
-            sendToHardware.StartMessage = 0x02;
+            sendToHardware.StartMessage = Roller.Stx;
             // Source 0x05 and destination 0x02 are the mirror of the reply template, which expects
             // the reply to come from 0x02 and go to 0x05.
-            sendToHardware.SourceAddress = 0x05;
-            sendToHardware.DestAddress = 0x02;
+            sendToHardware.SourceAddress = Roller.AddressPC;
+            sendToHardware.DestAddress = Roller.AddressConsole;
             // The frame carries the payload length in one byte, so Convert.ToByte throws
             // OverflowException when the marshalled request is longer than 255 bytes.
             sendToHardware.LenghtData = Convert.ToByte(data.Length);
@@ -56,7 +56,7 @@ namespace Driver.Message
             // ValidateCrc applies the same rule to replies by starting at index 6, the first byte
             // after the header.
             sendToHardware.Crc = RollerMessage.CreateCrc(data, 0, data.Length);
-            sendToHardware.EndMessage = 0x03;
+            sendToHardware.EndMessage = Roller.Etx;
 
             return sendToHardware;
         }
@@ -71,26 +71,26 @@ namespace Driver.Message
         static internal RollerMessage CreateDefaultResponceRollerMessage(object responce)
         {
 
-            RollerMessage sendToHardware = new RollerMessage();
-            sendToHardware.StartMessage = 0x02;
+            RollerMessage replyTemplate = new RollerMessage();
+            replyTemplate.StartMessage = Roller.Stx;
             // The addresses are swapped against the request: a reply is expected from 0x02 to
             // 0x05. Most validators therefore require the two source bytes of the reply to add up
             // to 2 and the two destination bytes to add up to 5, for example bytes 1 to 4 reading
             // 0x00, 0x02, 0x00, 0x05.
-            sendToHardware.SourceAddress = 0x02;
-            sendToHardware.DestAddress = 0x05;
+            replyTemplate.SourceAddress = Roller.AddressConsole;
+            replyTemplate.DestAddress = Roller.AddressPC;
             // This zero is never compared with anything; the validators locate the reply's
             // checksum from the received length byte at index 5 instead.
-            sendToHardware.LenghtData = 0x00;
+            replyTemplate.LenghtData = 0x00;
             // The type of this object, not its contents, selects the validator, and on success the
             // validator writes the decoded fields back into Data.
-            sendToHardware.Data = responce;
+            replyTemplate.Data = responce;
             // Also never checked: the reply's checksum is recomputed by ValidateCrc from the
             // received bytes alone.
-            sendToHardware.Crc = 0x00;
-            sendToHardware.EndMessage = 0x03;
+            replyTemplate.Crc = 0x00;
+            replyTemplate.EndMessage = Roller.Etx;
 
-            return sendToHardware;
+            return replyTemplate;
         }
         #endregion
 
