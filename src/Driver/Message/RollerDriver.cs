@@ -8,7 +8,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError ExitFromBootloader(UInt32 UsbPort, MessageUnLinkConsolleRequest request)
         {
-            request.ComandType = 211;
+            request.ComandType = Roller.UnlinkConsolle;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUnLinkConsolleResponce());
@@ -20,7 +20,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError ReadFirmwareVersion(UInt32 UsbPort, MessageReadFirmwareVersionRequest request)
         {
-            request.ComandType = 208;
+            request.ComandType = Roller.ReadFirmwareVersion;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageReadFirmwareVersionResponce());
@@ -32,7 +32,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError WriteFirmwareVersion(UInt32 UsbPort, MessageWriteFirmwareVersionRequest request)
         {
-            request.ComandType = 209;
+            request.ComandType = Roller.WriteFirmwareVersion;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageWriteFirmwareVersionResponce());
@@ -45,7 +45,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError WriteFirmware(UInt32 UsbPort, MessageWriteFirmwareRequest request)
         {
-            request.ComandType = 210;
+            request.ComandType = Roller.WriteFlash;
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageWriteFirmwareResponce());
 
@@ -56,7 +56,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError CheckConsolle(UInt32 UsbPort, MessageLinkToConsolleRequest request)
         {
-            request.ComandType = 0xef;
+            request.ComandType = Roller.LinkToConsolle;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageLinkToConsolleResponce());
@@ -69,7 +69,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError UnLinkDevice(UInt32 UsbPort, MessageUnLinkDeviceRequest request)
         {
-            request.ComandType = 0x16;
+            request.ComandType = Roller.UnLinkDevice;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUnLinkDeviceResponce());
@@ -81,7 +81,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberLayerRequest request)
         {
-            request.ComandType = 0xee;
+            request.ComandType = Roller.RequestSerialNumber;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberLayerResponce());
@@ -93,7 +93,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberNoLayerRequest request)
         {
-            request.ComandType = 0xee;
+            request.ComandType = Roller.RequestSerialNumber;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberNoLayerResponce());
@@ -105,7 +105,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberNoLayerCounterRequest request)
         {
-            request.ComandType = 0xee;
+            request.ComandType = Roller.RequestSerialNumber;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberNoLayerCounterResponce());
@@ -117,7 +117,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadDataTx(UInt32 UsbPort, MessageDownloadDataStandardTxRequest request)
         {
-            request.ComandType = 0x08;
+            request.ComandType = Roller.ProgramStandardTX;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardTxResponce());
@@ -129,7 +129,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadDataTx(UInt32 UsbPort, MessageDownloadDataCustomTxRequest request)
         {
-            request.ComandType = 0x09;
+            request.ComandType = Roller.ProgramCustomTX;
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomTxResponce());
 
@@ -140,8 +140,8 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataTxSingleLayer(UInt32 UsbPort, MessageUploadDataStandardTxRequest request)
         {
-            request.ComandType = 0x02;
-            request.TypeDatas = 1;
+            request.ComandType = Roller.ReadTX;
+            request.TypeDatas = Roller.StandardDatas;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardTxSingleLayerResponce());
@@ -153,8 +153,8 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataTxSingleLayer(UInt32 UsbPort, MessageUploadDataCustomTxRequest request)
         {
-            request.ComandType = 0x02;
-            request.TypeDatas = 2;
+            request.ComandType = Roller.ReadTX;
+            request.TypeDatas = Roller.CustomDatas;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomTxSingleLayerResponce());
@@ -166,8 +166,8 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataTxAllLayer(UInt32 UsbPort, MessageUploadDataStandardTxRequest request)
         {
-            request.ComandType = 0x02;
-            request.TypeDatas = 1;
+            request.ComandType = Roller.ReadTX;
+            request.TypeDatas = Roller.StandardDatas;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardTxAllLayerResponce());
@@ -179,8 +179,8 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataTxAllLayer(UInt32 UsbPort, MessageUploadDataCustomTxRequest request)
         {
-            request.ComandType = 0x02;
-            request.TypeDatas = 2;
+            request.ComandType = Roller.ReadTX;
+            request.TypeDatas = Roller.CustomDatas;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomTxAllLayerResponce());
@@ -202,7 +202,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadDataCard(UInt32 UsbPort, MessageDownloadDataCustomCardRequest request)
         {
-            request.ComandType = 0x0c;
+            request.ComandType = Roller.ProgramCustomCard;
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomCardResponce());
 
@@ -213,7 +213,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataCard(UInt32 UsbPort, MessageUploadDataStandardCardRequest request)
         {
-            request.ComandType = 0x0a;
+            request.ComandType = Roller.ReadCard;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardCardResponce());
@@ -225,7 +225,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataCard(UInt32 UsbPort, MessageUploadDataCustomCardRequest request)
         {
-            request.ComandType = 0x0a;
+            request.ComandType = Roller.ReadCard;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomCardResponce());
@@ -237,7 +237,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataStandardRxRequest request)
         {
-            request.ComandType = 0x06;
+            request.ComandType = Roller.ProgramStandardRX;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardRxResponce());
@@ -249,7 +249,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataCustomRxRequest request)
         {
-            request.ComandType = 0x07;
+            request.ComandType = Roller.ProgramCustomRX;
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomRxResponce());
 
@@ -270,7 +270,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataRx(UInt32 UsbPort, MessageUploadDataStandardRxRequest request)
         {
-            request.ComandType = 0x03;
+            request.ComandType = Roller.ReadRX;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardRxResponce());
@@ -282,7 +282,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataRx(UInt32 UsbPort, MessageUploadDataCustomRxRequest request)
         {
-            request.ComandType = 0x03;
+            request.ComandType = Roller.ReadRX;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomRxResponce());
@@ -294,7 +294,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataStandardXpRequest request)
         {
-            request.ComandType = 0x04;
+            request.ComandType = Roller.ProgramStandardXP;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardXpResponce());
@@ -306,7 +306,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataCustomXpRequest request)
         {
-            request.ComandType = 0x05;
+            request.ComandType = Roller.ProgramCustomXP;
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomXpResponce());
 
@@ -327,7 +327,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataXp(UInt32 UsbPort, MessageUploadDataStandardXpRequest request)
         {
-            request.ComandType = 0x01;
+            request.ComandType = Roller.ReadXP;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardXpResponce());
@@ -339,7 +339,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadDataXp(UInt32 UsbPort, MessageUploadDataCustomXpRequest request)
         {
-            request.ComandType = 0x01;
+            request.ComandType = Roller.ReadXP;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomXpResponce());
@@ -351,7 +351,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadStandardKeyRadioRequest request)
         {
-            request.ComandType = 0x21;
+            request.ComandType = Roller.ProgramStandardKeyRadio;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadStandardKeyRadioResponce());
@@ -363,7 +363,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadCustomKeyRadioRequest request)
         {
-            request.ComandType = 0x22;
+            request.ComandType = Roller.ProgramCustomKeyRadio;
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadCustomKeyRadioResponce());
 
@@ -374,7 +374,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadDataStandardKeyRadioRequest request)
         {
-            request.ComandType = 0x23;
+            request.ComandType = Roller.ProgramUserKeyRadio;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardKeyRadioResponce());
@@ -386,7 +386,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadDataCustomKeyRadioRequest request)
         {
-            request.ComandType = 0x23;
+            request.ComandType = Roller.ProgramUserKeyRadio;
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomKeyRadioResponce());
 
@@ -397,7 +397,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadKeyRadio(UInt32 UsbPort, MessageUploadStandardKeyRadioRequest request)
         {
-            request.ComandType = 0x20;
+            request.ComandType = Roller.ReadKeyRadio;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadStandardKeyRadioResponce());
@@ -409,7 +409,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageUploadKeyRadio(UInt32 UsbPort, MessageUploadCustomKeyRadioRequest request)
         {
-            request.ComandType = 0x20;
+            request.ComandType = Roller.ReadKeyRadio;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadCustomKeyRadioResponce());
@@ -421,7 +421,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageCheckRangeKeyRadio(UInt32 UsbPort, MessageCheckRangeKeyRadioRequest request)
         {
-            request.ComandType = 0x2A;
+            request.ComandType = Roller.CheckRangeKeyRadio;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCheckRangeKeyRadioResponce());
@@ -433,7 +433,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageCancelSerialNumber(UInt32 UsbPort, MessageCancelSerialNumberFromRxXpRequest request)
         {
-            request.ComandType = 0x10;
+            request.ComandType = Roller.CancelSerialNumber;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCancelSerialNumberFromRxXpResponce());
@@ -535,7 +535,7 @@ namespace Driver.Message
 
         public static RollerMessageWithCodeError MessageCancelUser(UInt32 UsbPort, MessageCancelUserFromKeyRadioRequest request)
         {
-            request.ComandType = 0x10;
+            request.ComandType = Roller.CancelSerialNumber;
 
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCancelUserFromKeyRadioResponce());
