@@ -580,11 +580,11 @@ namespace Driver.Message
                             {
                                 if (ToConsolle)
                                 {
-                                    System.Threading.Thread.Sleep(50);
+                                    System.Threading.Thread.Sleep(Roller.WaitForRxMessageConsolle);
                                 }
                                 else
                                 {
-                                    System.Threading.Thread.Sleep(100);
+                                    System.Threading.Thread.Sleep(Roller.WaitForRxMessage);
                                 }
 
                                 //Attendo disponibilità di dati in ingresso
@@ -594,11 +594,11 @@ namespace Driver.Message
                                 {
                                     if (ToConsolle)
                                     {
-                                        System.Threading.Thread.Sleep(10);
+                                        System.Threading.Thread.Sleep(Roller.WaitForFullRxMessageConsolle);
                                     }
                                     else
                                     {
-                                        System.Threading.Thread.Sleep(400);
+                                        System.Threading.Thread.Sleep(Roller.WaitForFullRxMessage);
                                     }
 
                                     //Richiedo nuovamente la disponibilità di dati per attendere il tempo necessario per la ricezione di tutti i byte...
@@ -650,20 +650,20 @@ namespace Driver.Message
                                     Buffer = 0;
                                     timeout = 0;
 
-                                    System.Threading.Thread.Sleep(100);
+                                    System.Threading.Thread.Sleep(Roller.WaitForRetriesMessage);
 
                                     ftBytesWriten = 0;
                                     ftStatus = myFtdi.Write(SerialMessage, SerialMessage.Length, ref ftBytesWriten);
                                     resendMessage = true;
                                 }
                                 //Se ho avuto un timeout di trasmissione...
-                                if ((timeout > 100) && (!timeoutExceded))
+                                if ((timeout > Roller.CountWaitForRxMessage) && (!timeoutExceded))
                                 {
                                     rewriteRepeat++;
                                     timeout = 0;
                                     Buffer = 0;
 
-                                    System.Threading.Thread.Sleep(100);
+                                    System.Threading.Thread.Sleep(Roller.WaitForRetriesMessage);
 
                                     ftBytesWriten = 0;
                                     ftStatus = myFtdi.Write(SerialMessage, SerialMessage.Length, ref ftBytesWriten);
@@ -671,7 +671,7 @@ namespace Driver.Message
                                     timeoutExceded = true;
                                 }
 
-                                if (rewriteRepeat == 3)
+                                if (rewriteRepeat == Roller.Retries)
                                 {
                                     errorMessage.error = 254;
 
@@ -712,11 +712,11 @@ namespace Driver.Message
 
                 if (ftStatus != FTDI.FT_STATUS.FT_OK) return (null);
 
-                ftStatus = myFtdi.SetBaudRate(Convert.ToUInt32(76800));
+                ftStatus = myFtdi.SetBaudRate(Roller.BaudRate);
 
                 if (ftStatus != FTDI.FT_STATUS.FT_OK) { myFtdi.Close(); return (null); }
 
-                ftStatus = myFtdi.SetDataCharacteristics(8, 0, 0);
+                ftStatus = myFtdi.SetDataCharacteristics(Roller.DataBits, Roller.UsbStopBits, Roller.UsbParity);
 
                 if (ftStatus != FTDI.FT_STATUS.FT_OK) { myFtdi.Close(); return (null); }
 
