@@ -564,12 +564,12 @@ namespace Driver.Message
                             UInt32 ftBytesWriten = 0;
 
                             byte[] DataBytes = RollerMessageDatas.AnyMessageToByteArray(request.Data);
-                            byte[] SerialMessage = RollerMessage.ToByte(request, DataBytes); ;
+                            byte[] SerialMessage = RollerMessage.ToByte(request, DataBytes);
 
                             //Invio
                             ftStatus = myFtdi.Write(SerialMessage, SerialMessage.Length, ref ftBytesWriten);
 
-                            UInt32 Buffer = 0;
+                            UInt32 bytesAvailable = 0;
                             int timeout = 0;
                             int rewriteRepeat = 0;
                             int validateRepeat = 0;
@@ -588,9 +588,9 @@ namespace Driver.Message
                                 }
 
                                 //Attendo disponibilità di dati in ingresso
-                                ftStatus = myFtdi.GetRxBytesAvailable(ref Buffer);
+                                ftStatus = myFtdi.GetRxBytesAvailable(ref bytesAvailable);
                                 //Verifica se ci sono dati disponibili
-                                if (Buffer > 0)
+                                if (bytesAvailable > 0)
                                 {
                                     if (ToConsolle)
                                     {
@@ -602,14 +602,14 @@ namespace Driver.Message
                                     }
 
                                     //Richiedo nuovamente la disponibilità di dati per attendere il tempo necessario per la ricezione di tutti i byte...
-                                    ftStatus = myFtdi.GetRxBytesAvailable(ref Buffer);
+                                    ftStatus = myFtdi.GetRxBytesAvailable(ref bytesAvailable);
 
                                     //Array di ingresso
-                                    byte[] rxBuffer = new byte[Buffer];
+                                    byte[] rxBuffer = new byte[bytesAvailable];
                                     UInt32 ftBytesRead = 0;
 
                                     //leggo il messaggio di risposta
-                                    ftStatus = myFtdi.Read(rxBuffer, Buffer, ref ftBytesRead);
+                                    ftStatus = myFtdi.Read(rxBuffer, bytesAvailable, ref ftBytesRead);
 
 
                                     //se ho almeno un byte in ingresso aanalizzo la risposta
@@ -647,7 +647,7 @@ namespace Driver.Message
                                 //Se ho avuto un errore di trasmissione...
                                 if ((validateRepeat > 0) && (!resendMessage))
                                 {
-                                    Buffer = 0;
+                                    bytesAvailable = 0;
                                     timeout = 0;
 
                                     System.Threading.Thread.Sleep(Roller.WaitForRetriesMessage);
@@ -661,7 +661,7 @@ namespace Driver.Message
                                 {
                                     rewriteRepeat++;
                                     timeout = 0;
-                                    Buffer = 0;
+                                    bytesAvailable = 0;
 
                                     System.Threading.Thread.Sleep(Roller.WaitForRetriesMessage);
 
