@@ -13,9 +13,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUnLinkConsolleResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
         }
 
         public static RollerMessageWithCodeError ReadFirmwareVersion(UInt32 UsbPort, MessageReadFirmwareVersionRequest request)
@@ -25,9 +23,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageReadFirmwareVersionResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
         }
 
         public static RollerMessageWithCodeError WriteFirmwareVersion(UInt32 UsbPort, MessageWriteFirmwareVersionRequest request)
@@ -37,9 +33,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageWriteFirmwareVersionResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
         }
 
 
@@ -49,9 +43,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageWriteFirmwareResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, true);
         }
 
         public static RollerMessageWithCodeError CheckConsolle(UInt32 UsbPort, MessageLinkToConsolleRequest request)
@@ -61,9 +53,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageLinkToConsolleResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
 
@@ -74,9 +64,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUnLinkDeviceResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberLayerRequest request)
@@ -86,9 +74,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberLayerResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberNoLayerRequest request)
@@ -98,9 +84,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberNoLayerResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError RequestSerialNumber(UInt32 UsbPort, MessageSerialNumberNoLayerCounterRequest request)
@@ -110,9 +94,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageSerialNumberNoLayerCounterResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataTx(UInt32 UsbPort, MessageDownloadDataStandardTxRequest request)
@@ -122,9 +104,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardTxResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataTx(UInt32 UsbPort, MessageDownloadDataCustomTxRequest request)
@@ -133,9 +113,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomTxResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataTxSingleLayer(UInt32 UsbPort, MessageUploadDataStandardTxRequest request)
@@ -146,9 +124,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardTxSingleLayerResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataTxSingleLayer(UInt32 UsbPort, MessageUploadDataCustomTxRequest request)
@@ -159,9 +135,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomTxSingleLayerResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataTxAllLayer(UInt32 UsbPort, MessageUploadDataStandardTxRequest request)
@@ -172,9 +146,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardTxAllLayerResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataTxAllLayer(UInt32 UsbPort, MessageUploadDataCustomTxRequest request)
@@ -185,9 +157,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomTxAllLayerResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataCard(UInt32 UsbPort, MessageDownloadDataStandardCardRequest request)
@@ -195,9 +165,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardCardResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataCard(UInt32 UsbPort, MessageDownloadDataCustomCardRequest request)
@@ -206,9 +174,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomCardResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataCard(UInt32 UsbPort, MessageUploadDataStandardCardRequest request)
@@ -218,9 +184,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardCardResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataCard(UInt32 UsbPort, MessageUploadDataCustomCardRequest request)
@@ -230,9 +194,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomCardResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataStandardRxRequest request)
@@ -242,9 +204,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardRxResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataCustomRxRequest request)
@@ -253,9 +213,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomRxResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataRx(UInt32 UsbPort, MessageDownloadDataRxFromXpTxRequest request)
@@ -263,9 +221,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataRxFromXpTxResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataRx(UInt32 UsbPort, MessageUploadDataStandardRxRequest request)
@@ -275,9 +231,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardRxResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataRx(UInt32 UsbPort, MessageUploadDataCustomRxRequest request)
@@ -287,9 +241,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomRxResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataStandardXpRequest request)
@@ -299,9 +251,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardXpResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataCustomXpRequest request)
@@ -310,9 +260,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomXpResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadDataXp(UInt32 UsbPort, MessageDownloadDataXpFromCardRequest request)
@@ -320,9 +268,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataXpFromCardResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataXp(UInt32 UsbPort, MessageUploadDataStandardXpRequest request)
@@ -332,9 +278,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataStandardXpResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadDataXp(UInt32 UsbPort, MessageUploadDataCustomXpRequest request)
@@ -344,9 +288,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadDataCustomXpResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadStandardKeyRadioRequest request)
@@ -356,9 +298,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadStandardKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadCustomKeyRadioRequest request)
@@ -367,9 +307,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadCustomKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadDataStandardKeyRadioRequest request)
@@ -379,9 +317,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataStandardKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageDownloadKeyRadio(UInt32 UsbPort, MessageDownloadDataCustomKeyRadioRequest request)
@@ -390,9 +326,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageDownloadDataCustomKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadKeyRadio(UInt32 UsbPort, MessageUploadStandardKeyRadioRequest request)
@@ -402,9 +336,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadStandardKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageUploadKeyRadio(UInt32 UsbPort, MessageUploadCustomKeyRadioRequest request)
@@ -414,9 +346,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageUploadCustomKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageCheckRangeKeyRadio(UInt32 UsbPort, MessageCheckRangeKeyRadioRequest request)
@@ -426,9 +356,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCheckRangeKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageCancelSerialNumber(UInt32 UsbPort, MessageCancelSerialNumberFromRxXpRequest request)
@@ -438,9 +366,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCancelSerialNumberFromRxXpResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFindRxXpDataFromEePositionRequest request)
@@ -448,9 +374,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFindRxXpDataFromSerialNumberRequest request)
@@ -458,9 +382,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFindRxXpDataFromNameRequest request)
@@ -468,9 +390,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindRxXpData(UInt32 UsbPort, MessageFirstRecordInMemoryRequest request)
@@ -478,9 +398,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindRxXpDataGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageRecordsInMemory(UInt32 UsbPort, MessageRecordsInMemoryRequest request)
@@ -488,9 +406,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageRecordsInMemoryResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFindKeyRadioFromUserIdRequest request)
@@ -498,9 +414,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFindKeyRadioFromPasswordRequest request)
@@ -508,9 +422,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFindKeyRadioFromNameRequest request)
@@ -518,9 +430,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageFindKeyRadioData(UInt32 UsbPort, MessageFirstRecordInMemoryRequest request)
@@ -528,9 +438,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageFindKeyRadioGenericResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         public static RollerMessageWithCodeError MessageCancelUser(UInt32 UsbPort, MessageCancelUserFromKeyRadioRequest request)
@@ -540,9 +448,7 @@ namespace Driver.Message
             RollerMessage roller_request_message = RollerMessageDatas.CreateDefaultRequestRollerMessage(request);
             RollerMessage roller_responce_message = RollerMessageDatas.CreateDefaultResponceRollerMessage(new MessageCancelUserFromKeyRadioResponce());
 
-            RollerMessageWithCodeError errorMessage = RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
-
-            return (errorMessage);
+            return RollerDriver.ManageSerialData(UsbPort, roller_request_message, roller_responce_message, false);
         }
 
         private static RollerMessageWithCodeError ManageSerialData(UInt32 UsbPort, RollerMessage request, RollerMessage responce, bool ToConsolle)
