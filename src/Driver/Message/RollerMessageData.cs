@@ -253,7 +253,7 @@ namespace Driver.Message
                             {
                                 // The first payload byte is the status, and only 0xf0 is accepted
                                 // and decoded on a full-length reply.
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     // Success is stored as the received byte, so at this point it
                                     // always holds 0xf0.
@@ -313,13 +313,13 @@ namespace Driver.Message
                                 {
                                     // Only 0xf1 is accepted here; a short reply carrying 0xf0 or
                                     // any other status gets code 1.
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         // The template is returned undecoded together with code
                                         // 0xf1. Data still holds the values it was created with,
                                         // so callers must check error before reading any field.
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -384,7 +384,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     // This is the only field set on success, and it can only be
                                     // 0xf0 here.
@@ -430,13 +430,13 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
                                         // Code 0xf1 comes back with message set, unlike code 1, so
                                         // callers can tell a well-formed 0xf1 answer from an
                                         // unexpected status.
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -499,7 +499,7 @@ namespace Driver.Message
                             // is looked at.
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     // Example: bytes 0x05 and 0x01 at indices 7 and 8 give 0x0105,
@@ -547,13 +547,13 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         // On this path Data still holds the template's initial
                                         // values; only error tells this result apart from a
                                         // decoded one.
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -613,7 +613,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     // The three address bytes are kept as separate fields in the
@@ -677,13 +677,13 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         // A full decode never happens on this path, so none of the
                                         // Data fields, including the address bytes, are filled
                                         // from the reply.
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -743,7 +743,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -791,13 +791,13 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         // Code 0xf1 is returned before DeviceType or
                                         // NumberOfRecords are read, so both keep the template's
                                         // values.
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -855,7 +855,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -923,12 +923,12 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         // The template goes back with code 0xf1 and none of its
                                         // entry fields touched.
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -988,7 +988,7 @@ namespace Driver.Message
                             // taken from.
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -1053,10 +1053,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1114,7 +1114,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -1162,12 +1162,12 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         // No serial is decoded from a short reply, so SerialNumber
                                         // keeps the template's value.
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1225,7 +1225,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -1271,10 +1271,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1333,7 +1333,7 @@ namespace Driver.Message
                             // where ValidateCrc looks, while the total length was already checked.
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -1383,10 +1383,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1443,7 +1443,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -1497,10 +1497,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1556,7 +1556,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.DeviceType = returnValue[7];
@@ -1604,10 +1604,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1670,7 +1670,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     // Example: 0x01, 0x02, 0x03, 0x04 at indices 7 to 10 give
@@ -1718,12 +1718,12 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         // CodeConsolle is not read on this path and keeps the
                                         // template's value.
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1786,7 +1786,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.DeviceType = returnValue[6];
 
@@ -1830,10 +1830,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -1890,7 +1890,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     // Frequence is stored as one raw byte, with no lookup or range
@@ -1949,10 +1949,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2010,7 +2010,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2079,10 +2079,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2140,7 +2140,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2226,10 +2226,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2285,7 +2285,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2351,10 +2351,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2411,7 +2411,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2475,10 +2475,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2534,7 +2534,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2588,10 +2588,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2648,7 +2648,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2700,10 +2700,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2760,7 +2760,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2812,10 +2812,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2872,7 +2872,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -2924,10 +2924,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -2984,7 +2984,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -3034,10 +3034,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3094,7 +3094,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -3144,10 +3144,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3204,7 +3204,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -3266,10 +3266,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3326,7 +3326,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -3388,10 +3388,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3449,7 +3449,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -3505,10 +3505,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3565,7 +3565,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -3625,10 +3625,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3685,7 +3685,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -3743,10 +3743,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3802,7 +3802,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     // Starts at index 7 because no Frequence byte comes before it.
@@ -3849,10 +3849,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -3908,7 +3908,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     // CodePlant and the serial are both little-endian 32-bit
@@ -3957,10 +3957,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4016,7 +4016,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.TypeDatas = returnValue[7];
@@ -4064,10 +4064,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4124,7 +4124,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.TypeDatas = returnValue[7];
@@ -4171,10 +4171,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4231,7 +4231,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -4306,10 +4306,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4367,7 +4367,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -4462,10 +4462,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4523,7 +4523,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -4585,10 +4585,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4645,7 +4645,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -4730,10 +4730,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4790,7 +4790,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -4849,10 +4849,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -4909,7 +4909,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -4967,10 +4967,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
@@ -5026,7 +5026,7 @@ namespace Driver.Message
                         {
                             if (ValidateCrc(returnValue, returnValue[5], 6))
                             {
-                                if (returnValue[6] == 0xf0)
+                                if (returnValue[6] == Roller.SuccessCode)
                                 {
                                     m.Success = returnValue[6];
                                     m.Frequence = returnValue[7];
@@ -5075,10 +5075,10 @@ namespace Driver.Message
                             {
                                 if (ValidateCrc(returnValue, returnValue[5], 6))
                                 {
-                                    if (returnValue[6] == 0xf1)
+                                    if (returnValue[6] == Roller.FailCode)
                                     {
                                         messageWithError.message = responce;
-                                        messageWithError.error = 0xf1;
+                                        messageWithError.error = Roller.FailCode;
                                         return messageWithError;
                                     }
                                     else
