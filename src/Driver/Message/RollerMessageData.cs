@@ -223,7 +223,7 @@ namespace Driver.Message
             // two destination bytes, the length byte, two checksum bytes and the end byte.
             // Example: if the struct marshals to 3 bytes, a full reply is 12 bytes, with payload
             // at indices 6 to 8, checksum at 9 and 10 and the end byte at 11.
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUnLinkConsolleResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUnLinkConsolleResponce));
 
             // The exact-length test comes before any indexing, so the fixed indices used below
             // stay inside the array. A null returnValue throws NullReferenceException here. The
@@ -370,7 +370,7 @@ namespace Driver.Message
             // A 10-byte reply reaches the short branch only while structSize is larger than 10. If
             // this struct marshals to one byte, structSize is 10, so such a reply is judged by the
             // first branch, where only status 0xf0 passes and 0xf1 gives code 1.
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageWriteFirmwareVersionResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageWriteFirmwareVersionResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -484,7 +484,7 @@ namespace Driver.Message
             MessageReadFirmwareVersionResponce m = (MessageReadFirmwareVersionResponce)responce.Data;
             // Marshal.SizeOf is applied to the type, not to an instance, so the expected length is
             // fixed per type and does not depend on what Data holds.
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageReadFirmwareVersionResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageReadFirmwareVersionResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -601,7 +601,7 @@ namespace Driver.Message
             MessageWriteFirmwareResponce m = (MessageWriteFirmwareResponce)responce.Data;
             // With the 77-byte length that the layout above implies, a reply cut short to any
             // length other than exactly 10 is reported as code 6.
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageWriteFirmwareResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageWriteFirmwareResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -728,7 +728,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageRecordsInMemoryResponce m = (MessageRecordsInMemoryResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageRecordsInMemoryResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageRecordsInMemoryResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -843,7 +843,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageFindRxXpDataGenericResponce m = (MessageFindRxXpDataGenericResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageFindRxXpDataGenericResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageFindRxXpDataGenericResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -973,7 +973,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageFindKeyRadioGenericResponce m = (MessageFindKeyRadioGenericResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageFindKeyRadioGenericResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageFindKeyRadioGenericResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1100,7 +1100,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageCancelSerialNumberFromRxXpResponce m = (MessageCancelSerialNumberFromRxXpResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageCancelSerialNumberFromRxXpResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageCancelSerialNumberFromRxXpResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1211,7 +1211,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageCancelUserFromKeyRadioResponce m = (MessageCancelUserFromKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageCancelUserFromKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageCancelUserFromKeyRadioResponce));
 
             // With the 13-byte length this layout implies, a 12-byte or 14-byte reply is refused
             // with code 6 without reading any byte.
@@ -1319,7 +1319,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageSerialNumberNoLayerResponce m = (MessageSerialNumberNoLayerResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageSerialNumberNoLayerResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageSerialNumberNoLayerResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1431,7 +1431,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageSerialNumberLayerResponce m = (MessageSerialNumberLayerResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageSerialNumberLayerResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageSerialNumberLayerResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1544,7 +1544,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageSerialNumberNoLayerCounterResponce m = (MessageSerialNumberNoLayerCounterResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageSerialNumberNoLayerCounterResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageSerialNumberNoLayerCounterResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1653,7 +1653,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageLinkToConsolleResponce m = (MessageLinkToConsolleResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageLinkToConsolleResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageLinkToConsolleResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1770,7 +1770,7 @@ namespace Driver.Message
             MessageUnLinkDeviceResponce m = (MessageUnLinkDeviceResponce)responce.Data;
             // If the struct marshals to one byte, this equals 10, so the short branch below sees
             // only replies shorter than 10, and all of them get code 6.
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUnLinkDeviceResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUnLinkDeviceResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1878,7 +1878,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataStandardTxResponce m = (MessageDownloadDataStandardTxResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataStandardTxResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataStandardTxResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -1998,7 +1998,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataCustomTxResponce m = (MessageDownloadDataCustomTxResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataCustomTxResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataCustomTxResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2128,7 +2128,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataCustomTxAllLayerResponce m = (MessageUploadDataCustomTxAllLayerResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataCustomTxAllLayerResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataCustomTxAllLayerResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2273,7 +2273,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataCustomTxSingleLayerResponce m = (MessageUploadDataCustomTxSingleLayerResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataCustomTxSingleLayerResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataCustomTxSingleLayerResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2399,7 +2399,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataStandardTxAllLayerResponce m = (MessageUploadDataStandardTxAllLayerResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataStandardTxAllLayerResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataStandardTxAllLayerResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2522,7 +2522,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataStandardTxSingleLayerResponce m = (MessageUploadDataStandardTxSingleLayerResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataStandardTxSingleLayerResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataStandardTxSingleLayerResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2636,7 +2636,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataStandardXpResponce m = (MessageDownloadDataStandardXpResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataStandardXpResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataStandardXpResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2748,7 +2748,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataCustomXpResponce m = (MessageDownloadDataCustomXpResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataCustomXpResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataCustomXpResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2860,7 +2860,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataXpFromCardResponce m = (MessageDownloadDataXpFromCardResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataXpFromCardResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataXpFromCardResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -2972,7 +2972,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataStandardXpResponce m = (MessageUploadDataStandardXpResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataStandardXpResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataStandardXpResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3082,7 +3082,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataCustomXpResponce m = (MessageUploadDataCustomXpResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataCustomXpResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataCustomXpResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3192,7 +3192,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataStandardRxResponce m = (MessageDownloadDataStandardRxResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataStandardRxResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataStandardRxResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3314,7 +3314,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataCustomRxResponce m = (MessageDownloadDataCustomRxResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataCustomRxResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataCustomRxResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3437,7 +3437,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataRxFromXpTxResponce m = (MessageDownloadDataRxFromXpTxResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataRxFromXpTxResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataRxFromXpTxResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3553,7 +3553,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataStandardRxResponce m = (MessageUploadDataStandardRxResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataStandardRxResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataStandardRxResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3673,7 +3673,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataCustomRxResponce m = (MessageUploadDataCustomRxResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataCustomRxResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataCustomRxResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3790,7 +3790,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataStandardCardResponce m = (MessageDownloadDataStandardCardResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataStandardCardResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataStandardCardResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -3896,7 +3896,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataCustomCardResponce m = (MessageDownloadDataCustomCardResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataCustomCardResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataCustomCardResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4004,7 +4004,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataStandardCardResponce m = (MessageUploadDataStandardCardResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataStandardCardResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataStandardCardResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4112,7 +4112,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadDataCustomCardResponce m = (MessageUploadDataCustomCardResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadDataCustomCardResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadDataCustomCardResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4219,7 +4219,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadStandardKeyRadioResponce m = (MessageDownloadStandardKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadStandardKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadStandardKeyRadioResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4355,7 +4355,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadCustomKeyRadioResponce m = (MessageDownloadCustomKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadCustomKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadCustomKeyRadioResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4511,7 +4511,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadStandardKeyRadioResponce m = (MessageUploadStandardKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadStandardKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadStandardKeyRadioResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4633,7 +4633,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUploadCustomKeyRadioResponce m = (MessageUploadCustomKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageUploadCustomKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUploadCustomKeyRadioResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4778,7 +4778,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataStandardKeyRadioResponce m = (MessageDownloadDataStandardKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataStandardKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataStandardKeyRadioResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -4897,7 +4897,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageDownloadDataCustomKeyRadioResponce m = (MessageDownloadDataCustomKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageDownloadDataCustomKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageDownloadDataCustomKeyRadioResponce));
 
             if (returnValue.Length == structSize)
             {
@@ -5014,7 +5014,7 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageCheckRangeKeyRadioResponce m = (MessageCheckRangeKeyRadioResponce)responce.Data;
-            int structSize = 9 + Marshal.SizeOf(typeof(MessageCheckRangeKeyRadioResponce));
+            int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageCheckRangeKeyRadioResponce));
 
             if (returnValue.Length == structSize)
             {
