@@ -5217,36 +5217,36 @@ namespace Driver.Message
         }
 
         /// <summary>
-        /// Combines four bytes little-endian, p_1 lowest and p_4 highest, by building an
+        /// Combines four bytes little-endian, byte1 lowest and byte4 highest, by building an
         /// eight-digit hex string and parsing it. Example: 0x78, 0x56, 0x34, 0x12 give "12345678",
         /// which is 0x12345678 or 305419896. Each byte formats to exactly two digits, so the parse
         /// never overflows.
         /// </summary>
-        static uint HexToUInt32(byte p_1, byte p_2, byte p_3, byte p_4)
+        static uint HexToUInt32(byte byte1, byte byte2, byte byte3, byte byte4)
         {
-            string hex = p_4.ToString("X2") + p_3.ToString("X2") + p_2.ToString("X2") + p_1.ToString("X2");
+            string hex = byte4.ToString("X2") + byte3.ToString("X2") + byte2.ToString("X2") + byte1.ToString("X2");
             return UInt32.Parse(hex, System.Globalization.NumberStyles.HexNumber);
         }
 
         /// <summary>
-        /// Combines two bytes with p_1 as the low byte. Example: 0x02, 0x00 give "0002", which is
+        /// Combines two bytes with byte1 as the low byte. Example: 0x02, 0x00 give "0002", which is
         /// 2, while 0x00, 0x02 give "0200", which is 512; this order is what the 16-bit address
         /// comparisons rely on.
         /// </summary>
-        static ushort HexToUInt16(byte p_1, byte p_2)
+        static ushort HexToUInt16(byte byte1, byte byte2)
         {
-            string hex = p_2.ToString("X2") + p_1.ToString("X2");
+            string hex = byte2.ToString("X2") + byte1.ToString("X2");
             return UInt16.Parse(hex, System.Globalization.NumberStyles.HexNumber);
         }
 
         /// <summary>
-        /// Applies the same little-endian rule over eight bytes: p_1 becomes bits 0 to 7 and p_8
+        /// Applies the same little-endian rule over eight bytes: byte1 becomes bits 0 to 7 and byte8
         /// bits 56 to 63. Example: 0x01 followed by seven zero bytes gives 1, while seven zero
         /// bytes followed by 0x01 give 0x0100000000000000.
         /// </summary>
-        static ulong HexToUInt64(byte p_1, byte p_2, byte p_3, byte p_4, byte p_5, byte p_6, byte p_7, byte p_8)
+        static ulong HexToUInt64(byte byte1, byte byte2, byte byte3, byte byte4, byte byte5, byte byte6, byte byte7, byte byte8)
         {
-            string hex = p_8.ToString("X2") + p_7.ToString("X2") + p_6.ToString("X2") + p_5.ToString("X2") + p_4.ToString("X2") + p_3.ToString("X2") + p_2.ToString("X2") + p_1.ToString("X2");
+            string hex = byte8.ToString("X2") + byte7.ToString("X2") + byte6.ToString("X2") + byte5.ToString("X2") + byte4.ToString("X2") + byte3.ToString("X2") + byte2.ToString("X2") + byte1.ToString("X2");
             return UInt64.Parse(hex, System.Globalization.NumberStyles.HexNumber);
         }
         #endregion
