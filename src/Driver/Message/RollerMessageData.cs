@@ -1768,8 +1768,8 @@ namespace Driver.Message
 
             RollerMessageWithCodeError messageWithError = new RollerMessageWithCodeError();
             MessageUnLinkDeviceResponce m = (MessageUnLinkDeviceResponce)responce.Data;
-            // If the struct marshals to one byte, this equals 10, so the short branch below sees
-            // only replies shorter than 10, and all of them get code 6.
+            // The struct marshals to two bytes, so this equals 11, and a 10-byte reply is judged
+            // by the short branch below.
             int structSize = Roller.LenghtBaseMsg + Marshal.SizeOf(typeof(MessageUnLinkDeviceResponce));
 
             if (returnValue.Length == structSize)
