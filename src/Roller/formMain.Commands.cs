@@ -483,7 +483,7 @@ namespace Roller
                                     DataRow[] rLocInsertion = dsDatas.dtDevice.Select("Name = '" + _articoloTx + "'");
                                     if (rLocInsertion.Length == 1)
                                     {
-                                        formAssociaDispositivo._frequence = (Byte)((dsDatas.dtDeviceRow)rLocInsertion[0])["Frequence"];
+                                        formAssociaDispositivo._frequence = (Byte)rLocInsertion[0]["Frequence"];
                                     }
 					              	formAssociaDispositivo formAssociaDisp = new formAssociaDispositivo();
 							        if(formAssociaDisp.ShowDialog(this) == DialogResult.OK)

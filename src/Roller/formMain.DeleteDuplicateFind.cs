@@ -231,11 +231,11 @@ namespace Roller
                         {
                             for (int i = 0; i < _numberof; i++)
                             {
-                                Roller.dati.dsProgetto.dtTxRow _retRow = formMain.ds.dtTx.AdddtTxRow((string)_rows[0]["Articolo"], (string)_rows[0]["Nome"], (uint)0, (string)_rows[0]["Impianto"],
+                                Roller.dati.dsProgetto.dtTxRow _retRow = formMain.ds.dtTx.AdddtTxRow((string)_rows[0]["Articolo"], (string)_rows[0]["Nome"], 0, (string)_rows[0]["Impianto"],
                                     (string)_rows[0]["Cliente"], (string)_rows[0]["Code"], (string)_rows[0]["Tipologia"], (string)_rows[0]["DatiCanali"], DateTime.Now, (string)_rows[0]["Descrizione"],
-                                    (byte)0, (bool)false, (bool)false, (bool)_rows[0]["AbilitaLayer2"], (UInt16)_rows[0]["CounterLayer1"], (uint)0, (UInt16)_rows[0]["CounterLayer2"],
+                                    0, false, false, (bool)_rows[0]["AbilitaLayer2"], (UInt16)_rows[0]["CounterLayer1"], 0, (UInt16)_rows[0]["CounterLayer2"],
                                     (UInt16)_rows[0]["EePosition"], (uint)_rows[0]["CardRangeDa"], (uint)_rows[0]["CardRangeA"],
-                                    (bool)_rows[0]["AbilitaTasto"], (bool)_rows[0]["DisabilitaAutoapprendimento"], (bool)true);
+                                    (bool)_rows[0]["AbilitaTasto"], (bool)_rows[0]["DisabilitaAutoapprendimento"], true);
 
                                 if ((string)_rows[0]["DatiCanali"] != "")                                       // refresh del dt eearray
                                 {
