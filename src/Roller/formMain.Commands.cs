@@ -173,14 +173,14 @@ namespace Roller
             		if(e.Action == TreeViewAction.Expand)
             		{
                         int _id = Convert.ToInt32(coppiaTipologiaId.Split(':')[1]);
-            			DataRow[] rLocInsertion = ds.dtImpianti.Select("id = '" + _id + "'");
-            			if(rLocInsertion.Length > 0)
+            			DataRow[] rImpianto = ds.dtImpianti.Select("id = '" + _id + "'");
+            			if(rImpianto.Length > 0)
             			{
-	            			if(rLocInsertion[0]["key"].ToString() != "")
+	            			if(rImpianto[0]["key"].ToString() != "")
 	            			{
 								formModificaPassword fmp = new formModificaPassword();
 								fmp.Text = rm.GetString("0077");
-								fmp._password = rLocInsertion[0]["key"].ToString();
+								fmp._password = rImpianto[0]["key"].ToString();
 								fmp.passwordTextBox.Text = "";
 								fmp.ripetiPasswordTextBox.Visible = false;
 								fmp.ripetiPasswordLabel.Visible = false;
@@ -480,10 +480,10 @@ namespace Roller
 					              	int _idTx = (int)deviceDataGridView.SelectedRows[0].Cells["idDataGridViewTextBoxColumn"].Value;
 					              	DataRow[] drEEArticoloTx = ds.dtTx.Select("Id = '" + _idTx + "'");
                                     String _articoloTx = drEEArticoloTx[0]["Articolo"].ToString();
-                                    DataRow[] rLocInsertion = dsDatas.dtDevice.Select("Name = '" + _articoloTx + "'");
-                                    if (rLocInsertion.Length == 1)
+                                    DataRow[] rDevice = dsDatas.dtDevice.Select("Name = '" + _articoloTx + "'");
+                                    if (rDevice.Length == 1)
                                     {
-                                        formAssociaDispositivo._frequence = (Byte)rLocInsertion[0]["Frequence"];
+                                        formAssociaDispositivo._frequence = (Byte)rDevice[0]["Frequence"];
                                     }
 					              	formAssociaDispositivo formAssociaDisp = new formAssociaDispositivo();
 							        if(formAssociaDisp.ShowDialog(this) == DialogResult.OK)
@@ -495,15 +495,15 @@ namespace Roller
 	                                    {
 		                                    if (drEEArticoloRx.Length == 1)
 		                                    {
-			                                    DataRow[] rLocInsertionRx = dsDatas.dtDevice.Select("Name = '" + (String)drEEArticoloRx[0]["Articolo"] + "'");
-			                                    DataRow[] rLocInsertionTx = dsDatas.dtDevice.Select("Name = '" + (String)drEEArticoloTx[0]["Articolo"] + "'");
-			                                    if (rLocInsertionRx.Length == 1)
+			                                    DataRow[] rDeviceRx = dsDatas.dtDevice.Select("Name = '" + (String)drEEArticoloRx[0]["Articolo"] + "'");
+			                                    DataRow[] rDeviceTx = dsDatas.dtDevice.Select("Name = '" + (String)drEEArticoloTx[0]["Articolo"] + "'");
+			                                    if (rDeviceRx.Length == 1)
 			                                    {
-				                                    if (rLocInsertionTx.Length == 1)
+				                                    if (rDeviceTx.Length == 1)
 				                                    {
 				                                    	bool _OkAssocia = false;
-				                                    	int _numOutRx = Convert.ToInt16(rLocInsertionRx[0]["NumOutChannel"]);
-				                                    	int _numInTx = Convert.ToInt16(rLocInsertionTx[0]["NumInChannel"]);
+				                                    	int _numOutRx = Convert.ToInt16(rDeviceRx[0]["NumOutChannel"]);
+				                                    	int _numInTx = Convert.ToInt16(rDeviceTx[0]["NumInChannel"]);
 				                                    	if(_numInTx == _numOutRx)
 				                                    	{
 					                                    	_OkAssocia = true;
@@ -638,10 +638,10 @@ namespace Roller
 						    	if(deviceDataGridView.SelectedRows.Count > 0)
 						        {
 						        	formAssociaDispositivoTasto._filtroCardAtmelOrNormal = "";
-						        	DataRowCollection fe = ds.Tables["dtEeXp_" + deviceDataGridView.SelectedRows[0].Cells[0].Value.ToString()].Rows;
-						        	for(int i = 0; i < fe.Count; i++)
+						        	DataRowCollection righeXp = ds.Tables["dtEeXp_" + deviceDataGridView.SelectedRows[0].Cells[0].Value.ToString()].Rows;
+						        	for(int i = 0; i < righeXp.Count; i++)
 						        	{
-										DataRow[] rowTx = ds.dtTx.Select("Id = '" + fe[i]["IdDispositivo"].ToString() + "'");
+										DataRow[] rowTx = ds.dtTx.Select("Id = '" + righeXp[i]["IdDispositivo"].ToString() + "'");
 										if(rowTx.Length == 1)
 										{
 						        			formAssociaDispositivoTasto._filtroCardAtmelOrNormal = rowTx[0]["Articolo"].ToString();
