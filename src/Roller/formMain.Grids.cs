@@ -285,7 +285,7 @@ namespace Roller
                         if (deviceDataGridView.Rows[e.RowIndex].Cells[0].Value != null)
                         {
                             
-                            bool _dispositivi = false;
+                            bool _programmati = false;
                             string _deviceId = deviceDataGridView.Rows[e.RowIndex].Cells[0].Value.ToString();
                             string _table = "dtEeRx_" + deviceDataGridView.Rows[e.RowIndex].Cells[0].Value;
                             if (ds.Tables[_table] != null)
@@ -315,18 +315,18 @@ namespace Roller
                                                             {
                                                                 if (ralvitraGenerale.GetTxXpStatus((byte)dra[i][_channelValue], (uint)dr[0][_idInCode]) != "ok")
                                                                 {
-                                                                    _dispositivi = false;
+                                                                    _programmati = false;
                                                                     break;
                                                                 }
                                                                 else
                                                                 {
-                                                                    _dispositivi = true;
+                                                                    _programmati = true;
                                                                 }
                                                             }
                                                         }
                                                     }
                                                 }
-                                                if (_dispositivi == false)
+                                                if (_programmati == false)
                                                 {
                                                     break;
                                                 }
@@ -357,31 +357,31 @@ namespace Roller
                                                                     {
                                                                         if (ralvitraGenerale.GetTxXpStatus((byte)dra[i][_channelValue], (uint)dr[0][_idInCode]) != "ok")
                                                                         {
-                                                                            _dispositivi = false;
+                                                                            _programmati = false;
                                                                             break;
                                                                         }
                                                                         else
                                                                         {
-                                                                            _dispositivi = true;
+                                                                            _programmati = true;
                                                                         }
                                                                     }
                                                                 }
                                                             }
-                                                            if (_dispositivi == false)
+                                                            if (_programmati == false)
                                                             {
                                                                 break;
                                                             }
                                                         }
                                                     }
                                                 }
-                                                if (_dispositivi == false)
+                                                if (_programmati == false)
                                                 {
                                                     break;
                                                 }
                                             }
                                         }
                                     }
-                                    if (_dispositivi == false)
+                                    if (_programmati == false)
                                     {
                                         e.CellStyle.BackColor = Color.Yellow;
                                     }
