@@ -60,23 +60,23 @@ namespace Roller
                             if (elencoTreeView.SelectedNode.Tag != null)
                             {
                                 string option = elencoTreeView.SelectedNode.Tag.ToString();
-                                DataGridViewSelectedRowCollection selectedImpianti = null;
+                                DataGridViewSelectedRowCollection selectedRows = null;
                                 DataGridView thisDataGridView = null;
                                 switch (option)
                                 {
                                     case "impianti":
                                         thisDataGridView = this.impiantiDataGridView;
-                                        selectedImpianti = this.impiantiDataGridView.SelectedRows;
+                                        selectedRows = this.impiantiDataGridView.SelectedRows;
                                         delImpianto = true;
                                         break;
                                     case "clienti":
                                     case "operatori":
                                         thisDataGridView = this.clientiDataGridView;
-                                        selectedImpianti = this.clientiDataGridView.SelectedRows;
+                                        selectedRows = this.clientiDataGridView.SelectedRows;
                                         break;
                                     default:
                                         thisDataGridView = this.deviceDataGridView;
-                                        selectedImpianti = this.deviceDataGridView.SelectedRows;
+                                        selectedRows = this.deviceDataGridView.SelectedRows;
                                         break;
                                 }
 
@@ -92,13 +92,13 @@ namespace Roller
                                         }
                                         thisDataGridView.BeginEdit(true);
                                         thisDataGridView.SuspendLayout();
-                                        foreach (DataGridViewRow dgv in selectedImpianti)
+                                        foreach (DataGridViewRow selectedRow in selectedRows)
                                         {
                                             if(thisDataGridView.Name == deviceDataGridView.Name)
                                             {
                                                 // rimuovo i devices dalle matched list
                                                 
-                                                string _id = dgv.Cells[0].Value.ToString();
+                                                string _id = selectedRow.Cells[0].Value.ToString();
 
                                                 if (datagridviewTag == "rx")
                                                 {
@@ -135,7 +135,7 @@ namespace Roller
                                                 bool delRecord = true;
                                                 if (option == "clienti")
                                                 {
-                                                    string _id = dgv.Cells[0].Value.ToString();
+                                                    string _id = selectedRow.Cells[0].Value.ToString();
                                                     if (_id == "1")
                                                     {
                                                         MessageBox.Show(this, formMain.rm.GetString("0291"), Settings.Default.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -164,7 +164,7 @@ namespace Roller
 
                                                 if (delRecord)
                                                 {
-                                                    ((DataRowView)dgv.DataBoundItem).Row.Delete();
+                                                    ((DataRowView)selectedRow.DataBoundItem).Row.Delete();
                                                 }
                                             }
                                         }
