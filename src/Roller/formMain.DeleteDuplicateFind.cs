@@ -505,14 +505,14 @@ namespace Roller
 
                                                 for (int r = 0; r < _rowsTx.Length; r++)
                                                 {
-                                                    ListViewItem __item = new ListViewItem();
-                                                    __item.Text = _rowsTx[r]["Id"].ToString();
-                                                    __item.Tag = "dtTx:" + __item.Text;
-                                                    __item.SubItems.Add((string)_rowsTx[r]["Nome"]);
-                                                    __item.SubItems.Add((string)_rowsTx[r]["Descrizione"]);
-                                                    __item.SubItems.Add(rm.GetString((string)_rowsTx[r]["Articolo"]));
-                                                    __item.SubItems.Add(_impiantoDispositivo);
-                                                    messageListView.Items.Add(__item);
+                                                    ListViewItem _itemTx = new ListViewItem();
+                                                    _itemTx.Text = _rowsTx[r]["Id"].ToString();
+                                                    _itemTx.Tag = "dtTx:" + _itemTx.Text;
+                                                    _itemTx.SubItems.Add((string)_rowsTx[r]["Nome"]);
+                                                    _itemTx.SubItems.Add((string)_rowsTx[r]["Descrizione"]);
+                                                    _itemTx.SubItems.Add(rm.GetString((string)_rowsTx[r]["Articolo"]));
+                                                    _itemTx.SubItems.Add(_impiantoDispositivo);
+                                                    messageListView.Items.Add(_itemTx);
                                                 }
                                             }
 
