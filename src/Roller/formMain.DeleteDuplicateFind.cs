@@ -559,8 +559,7 @@ namespace Roller
             {
                 if (_nomeProgetto != "")
                 {
-                    string _f = Path.GetFileName(_nomeProgetto);
-                    string _filename = Path.Combine(Directory.GetParent(_nomeProgetto).FullName, "bkp_" + _f);
+                    string _filename = Path.Combine(Directory.GetParent(_nomeProgetto).FullName, "bkp_" + Path.GetFileName(_nomeProgetto));
 
                     ds.AcceptChanges();
                     Roller.ralvitra_class.ralvitraGenerale.SaveDataSetToDisk(_filename, ds, "startpro");
