@@ -688,43 +688,35 @@ namespace Roller
                 {
                 	if(tipologiaSelezionataTreeView == "rubrica")
                 	{
-	                	string sw = "";
 	                    for (int i = 0; i < visibleColumnRubrica.Length; i++)
 	                    {
 	                        clientiDataGridView.Columns[i].Visible = visibleColumnRubrica[i];
 	                    }
-	                    sw = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnRubrica, BoolToString));
-	                    Settings.Default.ColumnRubrica = sw;
+	                    Settings.Default.ColumnRubrica = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnRubrica, BoolToString));
                 	}
                 	if(tipologiaSelezionataTreeView == "impianti")
                 	{
-	                	string sw = "";
 	                    for (int i = 0; i < visibleColumnImpianti.Length; i++)
 	                    {
 	                        impiantiDataGridView.Columns[i].Visible = visibleColumnImpianti[i];
 	                    }
-	                    sw = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnImpianti, BoolToString));
-	                    Settings.Default.ColumnImpianti = sw;
+	                    Settings.Default.ColumnImpianti = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnImpianti, BoolToString));
                 	}
                 	if(tipologiaSelezionataTreeView == "rx")
                 	{
-	                	string sw = "";
 	                    for (int i = 0; i < visibleColumnRX.Length; i++)
 	                    {
 	                        deviceDataGridView.Columns[i].Visible = visibleColumnRX[i];
 	                    }
-	                    sw = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnRX, BoolToString));
-	                    Settings.Default.ColumnRX = sw;
+	                    Settings.Default.ColumnRX = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnRX, BoolToString));
                 	}
                 	if(tipologiaSelezionataTreeView == "tx")
                 	{
-	                	string sw = "";
 	                    for (int i = 0; i < visibleColumnTX.Length; i++)
 	                    {
 	                        deviceDataGridView.Columns[i].Visible = visibleColumnTX[i];
 	                    }
-	                    sw = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnTX, BoolToString));
-	                    Settings.Default.ColumnTX = sw;
+	                    Settings.Default.ColumnTX = string.Join("|", Array.ConvertAll<bool, string>(visibleColumnTX, BoolToString));
                 	}
                     Settings.Default.Save();
                 }
