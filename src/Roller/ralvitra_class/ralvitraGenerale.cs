@@ -89,8 +89,7 @@ namespace Roller.ralvitra_class
         {
             try
             {
-                string HexpN = string.Format("{0:x2}", inNum);
-                return HexpN;
+                return string.Format("{0:x2}", inNum);
             }
             catch (Exception ex)
             {
@@ -160,7 +159,7 @@ namespace Roller.ralvitra_class
 
         private long ConvertiInLong(string p)
         {
-            return (p != "") ? (long)Convert.ToInt32(p) : (long)0;
+            return (p != "") ? Convert.ToInt32(p) : 0;
         }
 
 
@@ -239,8 +238,7 @@ namespace Roller.ralvitra_class
                 }
                 for (int i = 0; i < arlTables.Count; i++)
                 {
-                    DataTable dtAppoggio = (DataTable)arlTables[i];
-                    dsServizio.Tables.Add(dtAppoggio);
+                    dsServizio.Tables.Add((DataTable)arlTables[i]);
                 }
                 dsServizio.AcceptChanges();
                 dsAppoggio.Merge(dsServizio, true, MissingSchemaAction.Add);
@@ -310,8 +308,7 @@ namespace Roller.ralvitra_class
                 }
                 for (int i = 0; i < arlTables.Count; i++)
                 {
-                    DataTable dtAppoggio = (DataTable)arlTables[i];
-                    dsAppoggio.Tables.Add(dtAppoggio);
+                    dsAppoggio.Tables.Add((DataTable)arlTables[i]);
                 }
                 dsAppoggio.AcceptChanges();
                 ds.Merge(dsAppoggio, true, MissingSchemaAction.Add);
