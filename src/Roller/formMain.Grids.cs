@@ -302,18 +302,18 @@ namespace Roller
                                             {
                                                 if (dr[0]["DatiCanali"].ToString() != "")
                                                 {
-                                                    string[] keypads = dr[0]["DatiCanali"].ToString().Split(';');
-                                                    for (int j = 0; j < keypads.Length; j++)
+                                                    string[] channels = dr[0]["DatiCanali"].ToString().Split(';');
+                                                    for (int j = 0; j < channels.Length; j++)
                                                     {
                                                         if (j < 9)
                                                         {
-                                                            string _p1 = keypads[j].Split('|')[0].Split(':')[1];
-                                                            string _p2 = keypads[j].Split('|')[1].Split(':')[1];
+                                                            string _p1 = channels[j].Split('|')[0].Split(':')[1];
+                                                            string _p2 = channels[j].Split('|')[1].Split(':')[1];
                                                             string _channelValue = "FlagTasto" + (j + 1).ToString();
-                                                            string _idInCode = "NumeroSeriale";
+                                                            string _serialColumn = "NumeroSeriale";
                                                             if ((_p2 == _deviceId) || (byte)dra[i][_channelValue] == 2)
                                                             {
-                                                                if (ralvitraGenerale.GetTxXpStatus((byte)dra[i][_channelValue], (uint)dr[0][_idInCode]) != "ok")
+                                                                if (ralvitraGenerale.GetTxXpStatus((byte)dra[i][_channelValue], (uint)dr[0][_serialColumn]) != "ok")
                                                                 {
                                                                     _programmati = false;
                                                                     break;
@@ -339,12 +339,12 @@ namespace Roller
                                             {
                                                 if (dr[0]["DatiCanali"].ToString() != "")
                                                 {
-                                                    string[] tx_xp = dr[0]["DatiCanali"].ToString().Split('$');
-                                                    for (int j = 0; j < tx_xp.Length; j++)
+                                                    string[] layers = dr[0]["DatiCanali"].ToString().Split('$');
+                                                    for (int j = 0; j < layers.Length; j++)
                                                     {
                                                         if (j == Convert.ToInt32(dra[i]["Layer"]) - 1)
                                                         {
-                                                            string[] channels = tx_xp[j].Split(';');
+                                                            string[] channels = layers[j].Split(';');
                                                             for (int k = 0; k < channels.Length; k++)
                                                             {
                                                                 if (k < 4)
@@ -352,10 +352,10 @@ namespace Roller
                                                                     string _p1 = channels[k].Split('|')[0].Split(':')[1];
                                                                     string _p2 = channels[k].Split('|')[1].Split(':')[1];
                                                                     string _channelValue = "FlagTasto" + (k + 1).ToString();
-                                                                    string _idInCode = "NumeroSerialeLayer" + (j + 1).ToString();
+                                                                    string _serialColumn = "NumeroSerialeLayer" + (j + 1).ToString();
                                                                     if ((_p2 == _deviceId) || (byte)dra[i][_channelValue] == 2)
                                                                     {
-                                                                        if (ralvitraGenerale.GetTxXpStatus((byte)dra[i][_channelValue], (uint)dr[0][_idInCode]) != "ok")
+                                                                        if (ralvitraGenerale.GetTxXpStatus((byte)dra[i][_channelValue], (uint)dr[0][_serialColumn]) != "ok")
                                                                         {
                                                                             _programmati = false;
                                                                             break;
