@@ -590,7 +590,6 @@ namespace Roller
 					                                            }
 					                                        }
 					
-					                                        String result = "";
 					                                        String result1 = "";
 					                                        String result2 = "";
 					                                        for (int i = 0; i < ic.Length; i++)
@@ -600,9 +599,8 @@ namespace Roller
 					                                        }
 					                                        result1 = result1.Remove(result1.Length - 1, 1);
 					                                        result2 = result2.Remove(result2.Length - 1, 1);
-					                                        result = result1 + "$" + result2;
 					
-					                                        drEEArticoloTx[0]["DatiCanali"] = result;
+					                                        drEEArticoloTx[0]["DatiCanali"] = result1 + "$" + result2;
 					                                        drEEArticoloTx[0]["ProgrammatoSostitutivo"] = false;
 					
 					                                        int[] _arrIdLoc = { _idRx };
