@@ -63,36 +63,36 @@ namespace Roller.ralvitra_forms
                     }
                     if (File.Exists(selectedItem.File))
                     {
-                        string[] strArray = File.ReadAllLines(selectedItem.File);
-                        int length = strArray.Length / 4;
-                        int num2 = 0;
-                        string str = "";
-                        string str2 = "";
-                        string str3 = "";
-                        string str4 = "";
+                        string[] lines = File.ReadAllLines(selectedItem.File);
+                        int records = lines.Length / 4;
+                        int firstLine = 0;
+                        string line1 = "";
+                        string line2 = "";
+                        string line3 = "";
+                        string line4 = "";
                         formProgressivo progressivo = new formProgressivo {
                             Text = this.downloadFirmwareButton.Text + "..."
                         };
                         formProgressivo._writeFirmware.NewVersion = HexToUInt16(Convert.ToByte(selectedItem.Version.Split(new char[] { 'V' })[1].Split(new char[] { '.' })[0]), Convert.ToByte(selectedItem.Version.Split(new char[] { 'V' })[1].Split(new char[] { '.' })[1]));
-                        formProgressivo._writeFirmwareDatas = new formProgressivo.WriteFirmwareDatas[length];
-                        for (int i = 0; i < length; i++)
+                        formProgressivo._writeFirmwareDatas = new formProgressivo.WriteFirmwareDatas[records];
+                        for (int i = 0; i < records; i++)
                         {
-                            num2 = i * 4;
-                            str = strArray[num2].Trim().Replace(" ", "");
-                            str2 = strArray[num2 + 1].Trim().Replace(" ", "");
-                            str3 = strArray[num2 + 2].Trim().Replace(" ", "");
-                            str4 = strArray[num2 + 3].Trim().Replace(" ", "");
-                            formProgressivo._writeFirmwareDatas[i].AddrU = byte.Parse(str.Substring(0, 2), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].AddrH = byte.Parse(str.Substring(2, 2), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].AddrL = byte.Parse(str.Substring(4, 2), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data1 = ulong.Parse(this.ShiftHexNumbers(str.Substring(6, 0x10)), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data2 = ulong.Parse(this.ShiftHexNumbers(str.Substring(0x16, 0x10)), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data3 = ulong.Parse(this.ShiftHexNumbers(str2.Substring(6, 0x10)), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data4 = ulong.Parse(this.ShiftHexNumbers(str2.Substring(0x16, 0x10)), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data5 = ulong.Parse(this.ShiftHexNumbers(str3.Substring(6, 0x10)), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data6 = ulong.Parse(this.ShiftHexNumbers(str3.Substring(0x16, 0x10)), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data7 = ulong.Parse(this.ShiftHexNumbers(str4.Substring(6, 0x10)), NumberStyles.HexNumber);
-                            formProgressivo._writeFirmwareDatas[i].Data8 = ulong.Parse(this.ShiftHexNumbers(str4.Substring(0x16, 0x10)), NumberStyles.HexNumber);
+                            firstLine = i * 4;
+                            line1 = lines[firstLine].Trim().Replace(" ", "");
+                            line2 = lines[firstLine + 1].Trim().Replace(" ", "");
+                            line3 = lines[firstLine + 2].Trim().Replace(" ", "");
+                            line4 = lines[firstLine + 3].Trim().Replace(" ", "");
+                            formProgressivo._writeFirmwareDatas[i].AddrU = byte.Parse(line1.Substring(0, 2), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].AddrH = byte.Parse(line1.Substring(2, 2), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].AddrL = byte.Parse(line1.Substring(4, 2), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data1 = ulong.Parse(this.ReverseHexBytes(line1.Substring(6, 0x10)), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data2 = ulong.Parse(this.ReverseHexBytes(line1.Substring(0x16, 0x10)), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data3 = ulong.Parse(this.ReverseHexBytes(line2.Substring(6, 0x10)), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data4 = ulong.Parse(this.ReverseHexBytes(line2.Substring(0x16, 0x10)), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data5 = ulong.Parse(this.ReverseHexBytes(line3.Substring(6, 0x10)), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data6 = ulong.Parse(this.ReverseHexBytes(line3.Substring(0x16, 0x10)), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data7 = ulong.Parse(this.ReverseHexBytes(line4.Substring(6, 0x10)), NumberStyles.HexNumber);
+                            formProgressivo._writeFirmwareDatas[i].Data8 = ulong.Parse(this.ReverseHexBytes(line4.Substring(0x16, 0x10)), NumberStyles.HexNumber);
                         }
                         formProgressivo._typeDevice = "UpdateFirmware";
                         if (progressivo.ShowDialog(this) == DialogResult.OK)
@@ -129,9 +129,9 @@ namespace Roller.ralvitra_forms
             this.downloadFirmwareButton.Text = rm.GetString("0273");
         }
 
-        private static ushort HexToUInt16(byte p_1, byte p_2)
+        private static ushort HexToUInt16(byte lowByte, byte highByte)
         {
-            string s = p_2.ToString("X2") + p_1.ToString("X2");
+            string s = highByte.ToString("X2") + lowByte.ToString("X2");
             return ushort.Parse(s, NumberStyles.HexNumber);
         }
 
@@ -411,18 +411,18 @@ namespace Roller.ralvitra_forms
         {
             try
             {
-                string[] strArray;
+                string[] languageEntries;
                 Roller.ralvitra_class.ralvitraGenerale.Language[] languageArray;
                 Roller.ralvitra_class.ralvitraGenerale.Language language;
-                uint num;
+                uint consolleCode;
                 this.bkpCheckBox.Checked = Roller.Properties.Settings.Default.EnableBkp;
                 this.bkpNumericUpDown.Value = Roller.Properties.Settings.Default.BkpMin;
-                strArray = Roller.Properties.Settings.Default.Languages.Split(new char[] { ',' });
+                languageEntries = Roller.Properties.Settings.Default.Languages.Split(new char[] { ',' });
                 int index = 0;
-                languageArray = new Roller.ralvitra_class.ralvitraGenerale.Language[strArray.Length];
-                while (index < strArray.Length)
+                languageArray = new Roller.ralvitra_class.ralvitraGenerale.Language[languageEntries.Length];
+                while (index < languageEntries.Length)
                 {
-                    languageArray[index] = new Roller.ralvitra_class.ralvitraGenerale.Language(strArray[index].Split(new char[] { '|' })[ 0 ], strArray[ index ].Split(new char[] { '|' })[ 1 ] );
+                    languageArray[index] = new Roller.ralvitra_class.ralvitraGenerale.Language(languageEntries[index].Split(new char[] { '|' })[ 0 ], languageEntries[ index ].Split(new char[] { '|' })[ 1 ] );
                     ++index;
                 }
                 this.linguaComboBox.DataSource = languageArray;
@@ -436,17 +436,17 @@ namespace Roller.ralvitra_forms
                         break;
                     }
                 }
-                num = 0;
+                consolleCode = 0;
                 if (this.ds.dtInstallatore.Rows.Count > 0)
                 {
-                    num = (uint) this.ds.dtInstallatore.Rows[0]["ConsolleCode"];
+                    consolleCode = (uint) this.ds.dtInstallatore.Rows[0]["ConsolleCode"];
                 }
                 else
                 {
                     this.tabControl1.TabPages.Remove(this.consoleTabPage);
                     this.resetButton.Visible = false;
                 }
-                if (num != 0)
+                if (consolleCode != 0)
                 {
                     this.codiceTextBox.Text = formMain.rm.GetString("0224");
                 }
@@ -518,22 +518,22 @@ namespace Roller.ralvitra_forms
             }
         }
 
-        private string ShiftHexNumbers(string p)
+        private string ReverseHexBytes(string hex)
         {
-            string str = "";
-            if (p.Length == 0x10)
+            string reversed = "";
+            if (hex.Length == 0x10)
             {
-                string str2 = p.Substring(0, 2);
-                string str3 = p.Substring(2, 2);
-                string str4 = p.Substring(4, 2);
-                string str5 = p.Substring(6, 2);
-                string str6 = p.Substring(8, 2);
-                string str7 = p.Substring(10, 2);
-                string str8 = p.Substring(12, 2);
-                string str9 = p.Substring(14, 2);
-                str = str9 + str8 + str7 + str6 + str5 + str4 + str3 + str2;
+                string byte0 = hex.Substring(0, 2);
+                string byte1 = hex.Substring(2, 2);
+                string byte2 = hex.Substring(4, 2);
+                string byte3 = hex.Substring(6, 2);
+                string byte4 = hex.Substring(8, 2);
+                string byte5 = hex.Substring(10, 2);
+                string byte6 = hex.Substring(12, 2);
+                string byte7 = hex.Substring(14, 2);
+                reversed = byte7 + byte6 + byte5 + byte4 + byte3 + byte2 + byte1 + byte0;
             }
-            return str;
+            return reversed;
         }
 
         private void updateVfConsolleButton_Click(object sender, EventArgs e)
