@@ -52,8 +52,7 @@ namespace Roller.ralvitra_forms
         {
             if (this.vfComboBox.SelectedIndex != -1)
             {
-                DialogResult result = MessageBox.Show(this, rm.GetString("0269"), Roller.Properties.Settings.Default.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
-                if (result == DialogResult.Yes)
+                if (MessageBox.Show(this, rm.GetString("0269"), Roller.Properties.Settings.Default.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
                     Roller.ralvitra_class.ralvitraGenerale.Firmware selectedItem = (Roller.ralvitra_class.ralvitraGenerale.Firmware) this.vfComboBox.SelectedItem;
                     byte[] bytes = BitConverter.GetBytes(Roller.ralvitra_class.ralvitraGenerale.GetConsolleFirmwareVersion(formMain.UsbPort));
@@ -273,10 +272,9 @@ namespace Roller.ralvitra_forms
             this.bkpNumericUpDown.Name = "bkpNumericUpDown";
             this.bkpNumericUpDown.Size = new Size(0x46, 20);
             this.bkpNumericUpDown.TabIndex = 1;
-            NumericUpDown bkpNumericUpDown = this.bkpNumericUpDown;
             int[] bits = new int[4];
             bits[0] = 1;
-            bkpNumericUpDown.Value = new decimal(bits);
+            this.bkpNumericUpDown.Value = new decimal(bits);
             this.bkpLabel.AutoSize = true;
             this.bkpLabel.Location = new Point(0x2f, 0x5b);
             this.bkpLabel.Name = "bkpLabel";
@@ -506,8 +504,7 @@ namespace Roller.ralvitra_forms
 
         private void resetButton_Click(object sender, EventArgs e)
         {
-            DialogResult result = MessageBox.Show(this, rm.GetString("0292"), Roller.Properties.Settings.Default.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation);
-            if (result == DialogResult.OK)
+            if (MessageBox.Show(this, rm.GetString("0292"), Roller.Properties.Settings.Default.ProductName, MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation) == DialogResult.OK)
             {
                 Roller.Properties.Settings.Default.Reset();
                 if (this.ds.dtInstallatore.Rows.Count > 0)
