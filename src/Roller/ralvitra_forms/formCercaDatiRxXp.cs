@@ -959,9 +959,9 @@ namespace Roller.ralvitra_forms
 						string serialn = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
 						string serialnS = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
 						string codiceS = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
-						String nomeMPT1359S = listViewRisRicerca.SelectedItems[0].SubItems[4].Text;
-						string nomeMPT1359 = "";
-						if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeMPT1359 = listViewRisRicerca.SelectedItems[0].Tag.ToString();
+						String nomeDispositivoS = listViewRisRicerca.SelectedItems[0].SubItems[4].Text;
+						string nomeDispositivo = "";
+						if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeDispositivo = listViewRisRicerca.SelectedItems[0].Tag.ToString();
 						string out1 = listViewRisRicerca.SelectedItems[0].SubItems[5].Text;
 						string out2 = listViewRisRicerca.SelectedItems[0].SubItems[6].Text;
 						string out3 = listViewRisRicerca.SelectedItems[0].SubItems[7].Text;
@@ -983,8 +983,8 @@ namespace Roller.ralvitra_forms
 							itemLV4.SubItems.Add(serialn);
 							itemLV4.SubItems.Add(serialnS);
 							itemLV4.SubItems.Add(frmModNomeSc.numericUpDown1.Value.ToString());
-							itemLV4.SubItems.Add(nomeMPT1359S);
-							itemLV4.Tag = nomeMPT1359;
+							itemLV4.SubItems.Add(nomeDispositivoS);
+							itemLV4.Tag = nomeDispositivo;
 							itemLV4.SubItems.Add(out1);
 							itemLV4.SubItems.Add(out2);
 							itemLV4.SubItems.Add(out3);
@@ -1004,8 +1004,8 @@ namespace Roller.ralvitra_forms
 						// local variable is named serialn.
 						string serialn = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
 						string tastiAbilitati = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
-						string nomeMPT1359 = "";
-						if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeMPT1359 = listViewRisRicerca.SelectedItems[0].Tag.ToString();
+						string nomeDispositivo = "";
+						if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeDispositivo = listViewRisRicerca.SelectedItems[0].Tag.ToString();
 						string iduser = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
 						if (iduser == "000") formModificaNomePasswordTasti._admin = true;
 						else formModificaNomePasswordTasti._admin = false;
@@ -1032,7 +1032,7 @@ namespace Roller.ralvitra_forms
 											formModificaNomePasswordTasti._tastiabilitati[6],
 											formModificaNomePasswordTasti._tastiabilitati[7],
 											formModificaNomePasswordTasti._tastiabilitati[8]}));
-							itemLV4.Tag = nomeMPT1359;
+							itemLV4.Tag = nomeDispositivo;
 							listViewRisRicerca.Items.Add(itemLV4);
 						}
 					}
@@ -1059,9 +1059,9 @@ namespace Roller.ralvitra_forms
 							string pos_ee = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
 							string serialn = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
 							string codiceS = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
-							string nomeMPT1359 = "";
-							if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeMPT1359 = listViewRisRicerca.SelectedItems[0].Tag.ToString();
-							string nomeMPT1359S = listViewRisRicerca.SelectedItems[0].SubItems[4].Text;
+							string nomeDispositivo = "";
+							if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeDispositivo = listViewRisRicerca.SelectedItems[0].Tag.ToString();
+							string nomeDispositivoS = listViewRisRicerca.SelectedItems[0].SubItems[4].Text;
 							string out1 = listViewRisRicerca.SelectedItems[0].SubItems[5].Text;
 							string out2 = listViewRisRicerca.SelectedItems[0].SubItems[6].Text;
 							string out3 = listViewRisRicerca.SelectedItems[0].SubItems[7].Text;
@@ -1081,7 +1081,7 @@ namespace Roller.ralvitra_forms
 									// key: code 1 or 20 gives 13, code 4 or 5 gives 29, and any
 									// other code gives 45, so code 7 gives 45. A Tag key with no
 									// dtDevice row gives 13.
-									DataRow[] drDeviceM = dsDatas.dtDevice.Select("Name = '" + nomeMPT1359 + "'");
+									DataRow[] drDeviceM = dsDatas.dtDevice.Select("Name = '" + nomeDispositivo + "'");
 									if (drDeviceM.Length > 0)
 									{
 										if ((byte)drDeviceM[0]["Code"] == 1 || (byte)drDeviceM[0]["Code"] == 20) formProgressivo._rxDatasFromXpTx[0].ComandType = 13;
@@ -1126,8 +1126,8 @@ namespace Roller.ralvitra_forms
 												itemLV3.SubItems.Add(formProgressivo._rxDatasFromXpTx[0].EePosition.ToString());
 												itemLV3.SubItems.Add(serialn);
 												itemLV3.SubItems.Add(codiceS);
-												itemLV3.SubItems.Add(nomeMPT1359S);
-												itemLV3.Tag = nomeMPT1359;
+												itemLV3.SubItems.Add(nomeDispositivoS);
+												itemLV3.Tag = nomeDispositivo;
 												itemLV3.SubItems.Add(formProgressivo._rxDatasFromXpTx[0].OutCode1.ToString());
 												itemLV3.SubItems.Add(formProgressivo._rxDatasFromXpTx[0].OutCode2.ToString());
 												itemLV3.SubItems.Add(formProgressivo._rxDatasFromXpTx[0].OutCode3.ToString());
@@ -1150,7 +1150,7 @@ namespace Roller.ralvitra_forms
 									formProgressivo._xpDatasFromCard[0].SubstituteCode = Convert.ToByte(codiceS);
 									formProgressivo._xpDatasFromCard[0].Name = ralvitra_class.ralvitraGenerale.ConvertiNomeInUlong(nome);
 									formProgressivo._xpDatasFromCard[0].Flag = 0;
-									DataRow[] drDeviceM = dsDatas.dtDevice.Select("Name = '" + nomeMPT1359 + "'");
+									DataRow[] drDeviceM = dsDatas.dtDevice.Select("Name = '" + nomeDispositivo + "'");
 									if (drDeviceM.Length > 0)
 									{
 										// A Tag device with code 3 selects command type 27; any
@@ -1172,8 +1172,8 @@ namespace Roller.ralvitra_forms
 												itemLV3.SubItems.Add(formProgressivo._xpDatasFromCard[0].EePosition.ToString());
 												itemLV3.SubItems.Add(serialn);
 												itemLV3.SubItems.Add(codiceS);
-												itemLV3.SubItems.Add(nomeMPT1359S);
-												itemLV3.Tag = nomeMPT1359;
+												itemLV3.SubItems.Add(nomeDispositivoS);
+												itemLV3.Tag = nomeDispositivo;
 												// The card struct carries no out codes or counter,
 												// so the previous row's values are copied over
 												// unchanged.
@@ -1197,8 +1197,8 @@ namespace Roller.ralvitra_forms
 							string nome = listViewRisRicerca.SelectedItems[0].Text;
 							string iduser = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
 							string serialn = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
-							string nomeMPT1359 = "";
-							if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeMPT1359 = listViewRisRicerca.SelectedItems[0].Tag.ToString();
+							string nomeDispositivo = "";
+							if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeDispositivo = listViewRisRicerca.SelectedItems[0].Tag.ToString();
 							string tastiabilitati = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
 							formProgressivo frmProg = new formProgressivo();
 							frmProg.Text = programmaButton.Text + "...";
