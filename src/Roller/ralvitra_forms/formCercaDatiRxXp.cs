@@ -956,8 +956,8 @@ namespace Roller.ralvitra_forms
 						// receiver row built by okButton_Click or programmaButton_Click.
 						formModificaNomeSc frmModNomeSc = new formModificaNomeSc();
 						string nome = listViewRisRicerca.SelectedItems[0].Text;
-						string serialn = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
-						string serialnS = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
+						string pos_ee = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
+						string serialn = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
 						string codiceS = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
 						String nomeDispositivoS = listViewRisRicerca.SelectedItems[0].SubItems[4].Text;
 						string nomeDispositivo = "";
@@ -980,8 +980,8 @@ namespace Roller.ralvitra_forms
 							listViewRisRicerca.SelectedItems[0].Remove();
 							ListViewItem itemLV4 = new ListViewItem();
 							itemLV4.Text = frmModNomeSc.nomeTextBox.Text.Trim();
+							itemLV4.SubItems.Add(pos_ee);
 							itemLV4.SubItems.Add(serialn);
-							itemLV4.SubItems.Add(serialnS);
 							itemLV4.SubItems.Add(frmModNomeSc.numericUpDown1.Value.ToString());
 							itemLV4.SubItems.Add(nomeDispositivoS);
 							itemLV4.Tag = nomeDispositivo;
@@ -1000,9 +1000,8 @@ namespace Roller.ralvitra_forms
 						// back after it.
 						formModificaNomePasswordTasti frmModNomePasswordTasti = new formModificaNomePasswordTasti();
 						string nome = listViewRisRicerca.SelectedItems[0].Text;
-						// In keyboard rows SubItems[2] holds the four-digit password, although the
-						// local variable is named serialn.
-						string serialn = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
+						// In keyboard rows SubItems[2] holds the four-digit password.
+						string password = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
 						string tastiAbilitati = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
 						string nomeDispositivo = "";
 						if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeDispositivo = listViewRisRicerca.SelectedItems[0].Tag.ToString();
@@ -1013,7 +1012,7 @@ namespace Roller.ralvitra_forms
 						// rebuilt below reads indices 0 to 8, so the array must have nine entries.
 						formModificaNomePasswordTasti._tastiabilitati = ralvitraGenerale.ConvertiArrayStringInBool(tastiAbilitati);
 						formModificaNomePasswordTasti._nome = nome;
-						formModificaNomePasswordTasti._password = serialn;
+						formModificaNomePasswordTasti._password = password;
 						formModificaNomePasswordTasti._titolo = modificaButton.Text + "...";
 						if (frmModNomePasswordTasti.ShowDialog(this) == DialogResult.OK)
 						{
@@ -1196,7 +1195,7 @@ namespace Roller.ralvitra_forms
 						{
 							string nome = listViewRisRicerca.SelectedItems[0].Text;
 							string iduser = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
-							string serialn = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
+							string password = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
 							string nomeDispositivo = "";
 							if (listViewRisRicerca.SelectedItems[0].Tag != null) nomeDispositivo = listViewRisRicerca.SelectedItems[0].Tag.ToString();
 							string tastiabilitati = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
@@ -1228,7 +1227,7 @@ namespace Roller.ralvitra_forms
 								// The zero-padded texts parse back to numbers, so "007" gives 7
 								// and "0042" gives 42.
 								formProgressivo._tastieraDatasFromUsers[0].UserId = Convert.ToUInt16(iduser);
-								formProgressivo._tastieraDatasFromUsers[0].Password = Convert.ToUInt32(serialn);
+								formProgressivo._tastieraDatasFromUsers[0].Password = Convert.ToUInt32(password);
 								formProgressivo._tastieraDatasFromUsers[0].Name = ralvitraGenerale.ConvertiNomeInUlong(nome);
 								formProgressivo._tastieraDatasFromUsers[0].IdRowDtEe = 0;
 								formProgressivo._tastieraDatasFromUsers[0].SerialNumber = Convert.ToUInt32(111);
@@ -1301,7 +1300,7 @@ namespace Roller.ralvitra_forms
 						{
 							string nome = listViewRisRicerca.SelectedItems[0].Text;
 							string iduser = listViewRisRicerca.SelectedItems[0].SubItems[1].Text;
-							string serialn = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
+							string password = listViewRisRicerca.SelectedItems[0].SubItems[2].Text;
 							string tastiabilitati = listViewRisRicerca.SelectedItems[0].SubItems[3].Text;
 							formProgressivo frmProg = new formProgressivo();
 							frmProg.Text = eliminaButton.Text + "...";
