@@ -27,7 +27,7 @@ namespace Roller.ralvitra_forms
 			if (_filtroCardRemote == "0018")
 			{ DataRow rx = TrovaRiga(ds.dtRx, formMain._idOggetto);
 			  if (rx != null)
-			     frequenzaRx = Canali(rx["Articolo"].ToString(), "Frequence");
+			     frequenzaRx = ValoreArticolo(rx["Articolo"].ToString(), "Frequence");
 			}
 			// elenco i dispositivi dell'impianto che si possono associare
 			for (int i = 0; i < ds.dtTx.Rows.Count; i++)
@@ -44,7 +44,7 @@ namespace Roller.ralvitra_forms
 			        elenca = (tipologia == "0019" && (_filtroCardAtmelOrNormal == "" || articolo == _filtroCardAtmelOrNormal));
 			        break;
 			      case "0018": // telecomandi e XP per il ricevitore selezionato
-			        elenca = ((tipologia == "0018" || tipologia == "0125") && Canali(articolo, "Frequence") == frequenzaRx);
+			        elenca = ((tipologia == "0018" || tipologia == "0125") && ValoreArticolo(articolo, "Frequence") == frequenzaRx);
 			        break;
 			    }
 			    if (elenca)
@@ -134,8 +134,8 @@ namespace Roller.ralvitra_forms
 		{ DataRow tx = TrovaRiga(ds.dtTx, idTx);
 			DataRow rx = TrovaRiga(ds.dtRx, idRx);
 			if (tx != null && rx != null)
-			{ int numInTx = Canali(tx["Articolo"].ToString(), "NumInChannel");
-			  int numOutRx = Canali(rx["Articolo"].ToString(), "NumOutChannel");
+			{ int numInTx = ValoreArticolo(tx["Articolo"].ToString(), "NumInChannel");
+			  int numOutRx = ValoreArticolo(rx["Articolo"].ToString(), "NumOutChannel");
 			  if (numInTx > 0)
 			  { string[] idLayer1 = new string[numInTx];
 			    string[] outLayer1 = new string[numInTx];
@@ -211,12 +211,12 @@ namespace Roller.ralvitra_forms
 			return null;
 		}// end TrovaRiga
 
-		private int Canali(string articolo, string colonna)
+		private int ValoreArticolo(string articolo, string colonna)
 		{ for (int j = 0; j < dsDatas.dtDevice.Rows.Count; j++)
 			{ if ((string)dsDatas.dtDevice.Rows[j]["Name"] == articolo)
 				 return Convert.ToInt32(dsDatas.dtDevice.Rows[j][colonna]);
 			}
 			return 0;
-		}// end Canali
+		}// end ValoreArticolo
 	}
 }
