@@ -51,7 +51,7 @@ namespace Roller.ralvitra_forms
 		private System.Windows.Forms.ComboBox statoComboBox;
 		private System.Windows.Forms.Button button1;
 		private System.Windows.Forms.Button okButton;
-		private System.Windows.Forms.Button sfogliaUtentiButton;
+		private System.Windows.Forms.Button sfogliaCartellaButton;
 		private System.Windows.Forms.ComboBox capComboBox;
 		private System.ComponentModel.IContainer components = null;
 		private bool _saltaAvvioStato			= true;
@@ -392,7 +392,7 @@ namespace Roller.ralvitra_forms
 			this.provinciaComboBox = new System.Windows.Forms.ComboBox();
 			this.statoComboBox = new System.Windows.Forms.ComboBox();
 			this.datiProgettoGroupBox = new System.Windows.Forms.GroupBox();
-			this.sfogliaUtentiButton = new System.Windows.Forms.Button();
+			this.sfogliaCartellaButton = new System.Windows.Forms.Button();
 			this.nomeFileLabel = new System.Windows.Forms.Label();
 			this.nomeTextBox = new System.Windows.Forms.TextBox();
 			this.cartellaLabel = new System.Windows.Forms.Label();
@@ -644,7 +644,7 @@ namespace Roller.ralvitra_forms
 			// 
 			// datiProgettoGroupBox
 			// 
-			this.datiProgettoGroupBox.Controls.Add(this.sfogliaUtentiButton);
+			this.datiProgettoGroupBox.Controls.Add(this.sfogliaCartellaButton);
 			this.datiProgettoGroupBox.Controls.Add(this.nomeFileLabel);
 			this.datiProgettoGroupBox.Controls.Add(this.nomeTextBox);
 			this.datiProgettoGroupBox.Controls.Add(this.cartellaLabel);
@@ -656,19 +656,19 @@ namespace Roller.ralvitra_forms
 			this.datiProgettoGroupBox.TabStop = false;
 			this.datiProgettoGroupBox.Text = "Dati progetto";
 			// 
-			// sfogliaUtentiButton
+			// sfogliaCartellaButton
 			// 
-			this.sfogliaUtentiButton.BackColor = System.Drawing.Color.Lavender;
-			this.sfogliaUtentiButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-			this.sfogliaUtentiButton.ForeColor = System.Drawing.Color.SteelBlue;
-			this.sfogliaUtentiButton.Location = new System.Drawing.Point(536, 70);
-			this.sfogliaUtentiButton.Name = "sfogliaUtentiButton";
-			this.sfogliaUtentiButton.Size = new System.Drawing.Size(38, 22);
-			this.sfogliaUtentiButton.TabIndex = 67;
-			this.sfogliaUtentiButton.Text = "...";
-			this.sfogliaUtentiButton.TextAlign = System.Drawing.ContentAlignment.TopCenter;
-			this.sfogliaUtentiButton.UseVisualStyleBackColor = false;
-			this.sfogliaUtentiButton.Click += new System.EventHandler(this.sfogliaButton_Click);
+			this.sfogliaCartellaButton.BackColor = System.Drawing.Color.Lavender;
+			this.sfogliaCartellaButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+			this.sfogliaCartellaButton.ForeColor = System.Drawing.Color.SteelBlue;
+			this.sfogliaCartellaButton.Location = new System.Drawing.Point(536, 70);
+			this.sfogliaCartellaButton.Name = "sfogliaCartellaButton";
+			this.sfogliaCartellaButton.Size = new System.Drawing.Size(38, 22);
+			this.sfogliaCartellaButton.TabIndex = 67;
+			this.sfogliaCartellaButton.Text = "...";
+			this.sfogliaCartellaButton.TextAlign = System.Drawing.ContentAlignment.TopCenter;
+			this.sfogliaCartellaButton.UseVisualStyleBackColor = false;
+			this.sfogliaCartellaButton.Click += new System.EventHandler(this.sfogliaButton_Click);
 			// 
 			// nomeFileLabel
 			// 
