@@ -12,14 +12,14 @@ namespace Roller.ralvitra_forms
 		public static dsProgetto ds;
 		public static int _idxTipoRubrica = 0;       // 0 = clienti, 1 = operatori
 		public static string _idCliente = "";         // cliente scelto
-		public static string[] _idClienteArr = null;  // operatori scelti
+		public static string[] _idOperatoriArr = null;  // operatori scelti
 
 		public formListaRubrica()
 		{ InitializeComponent();
 			rm = formMain.rm;
 			ds = formMain.ds;
 			_idCliente = "";
-			_idClienteArr = null;
+			_idOperatoriArr = null;
 			GlobalizeApp();
 			rubricaDataGridView.AutoGenerateColumns = false;
 			if (_idxTipoRubrica == 0)
@@ -60,7 +60,7 @@ namespace Roller.ralvitra_forms
 			}
 			if (scelti.Count > 0)
 			   _idCliente = (string)scelti[0];
-			_idClienteArr = (string[])scelti.ToArray(typeof(string));
+			_idOperatoriArr = (string[])scelti.ToArray(typeof(string));
 		}// end okButton_Click
 	}
 }

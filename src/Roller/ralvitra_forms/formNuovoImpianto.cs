@@ -172,16 +172,16 @@ namespace Roller.ralvitra_forms
 
                     clienteTextBox.Text = RecuperaCliente((string)r[0]["Cliente"]);
                     operatoriListBox.Items.Clear();
-                    string[] s = RecuperaListaOperatori((string)r[0]["Operatore"]);
-                    if (s != null)
+                    string[] operatori = RecuperaListaOperatori((string)r[0]["Operatore"]);
+                    if (operatori != null)
                     {
-                        foreach (string x in s)
+                        foreach (string operatore in operatori)
                         {
-                            if(x != null)
+                            if(operatore != null)
                             {
-                                if(x != "")
+                                if(operatore != "")
                                 {
-                                    operatoriListBox.Items.Add(x);
+                                    operatoriListBox.Items.Add(operatore);
                                 }
                             }
                         }
@@ -208,34 +208,34 @@ namespace Roller.ralvitra_forms
 
         }
 
-        private string[] RecuperaListaOperatori(string p)
+        private string[] RecuperaListaOperatori(string idOperatori)
         {
-            if (p != "")
+            if (idOperatori != "")
             {
-                string[] tmp = p.Split(';');
-                string[] arr = new string[tmp.Length];
+                string[] ids = idOperatori.Split(';');
+                string[] nomi = new string[ids.Length];
 
-                for (int i = 0; i < tmp.Length; i++)
+                for (int i = 0; i < ids.Length; i++)
                 {
-                    if (tmp[i] != "")
+                    if (ids[i] != "")
                     {
-                        DataRow[] r = ds.dtUtenti.Select("Id = '" + tmp[i] + "'");
+                        DataRow[] r = ds.dtUtenti.Select("Id = '" + ids[i] + "'");
                         if (r.Length == 1)
                         {
-                            arr[i] = (string)r[0]["Nome"] + " " + (string)r[0]["Cognome"];
+                            nomi[i] = (string)r[0]["Nome"] + " " + (string)r[0]["Cognome"];
                         }
                     }
                 }
-                return arr;
+                return nomi;
             }
             return null;
         }
 
-        private string RecuperaCliente(string p)
+        private string RecuperaCliente(string idCliente)
         {
-            if (p != "")
+            if (idCliente != "")
             {
-                DataRow[] r = ds.dtClienti.Select("Id = '" + p + "'");
+                DataRow[] r = ds.dtClienti.Select("Id = '" + idCliente + "'");
                 if (r.Length == 1)
                 {
                     return (string)r[0]["Nome"] + " " + (string)r[0]["Cognome"];
@@ -575,17 +575,17 @@ namespace Roller.ralvitra_forms
                     operatoriListBox.Items.Clear();
                     operatoriListBox.Tag = "";
 
-                    if (formListaRubrica._idClienteArr != null)
+                    if (formListaRubrica._idOperatoriArr != null)
                     {
-                        for (int i = 0; i < formListaRubrica._idClienteArr.Length; i++)
+                        for (int i = 0; i < formListaRubrica._idOperatoriArr.Length; i++)
                         {
-                            if (formListaRubrica._idClienteArr[i] != "")
+                            if (formListaRubrica._idOperatoriArr[i] != "")
                             {
-                                DataRow[] r = ds.dtUtenti.Select("Id = '" + formListaRubrica._idClienteArr[i] + "'");
+                                DataRow[] r = ds.dtUtenti.Select("Id = '" + formListaRubrica._idOperatoriArr[i] + "'");
                                 if (r.Length == 1)
                                 {
                                     operatoriListBox.Items.Add((string)r[0]["Nome"] + " " + (string)r[0]["Cognome"]);
-                                    operatoriListBox.Tag += formListaRubrica._idClienteArr[i] + ";";
+                                    operatoriListBox.Tag += formListaRubrica._idOperatoriArr[i] + ";";
                                 }
                             }
                         }
