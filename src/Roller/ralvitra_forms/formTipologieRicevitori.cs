@@ -35,8 +35,7 @@ namespace Roller.ralvitra_forms
 			    {   if (item.Id == _impianto)
 				       _impianto = item.Name;
 			    } // end foreach
-			   int indice = impiantoComboBox.FindStringExact(_impianto);
-			   impiantoComboBox.SelectedIndex = indice;
+			   impiantoComboBox.SelectedIndex = impiantoComboBox.FindStringExact(_impianto);
 		    } // end if _impianto
 		}
 //.............................................. corpo del programma continua
@@ -54,13 +53,13 @@ namespace Roller.ralvitra_forms
         private void impiantoComboBox_SelectedIndexChanged(object sender, EventArgs e)
         {    if (impiantoComboBox.SelectedValue != null)
 	       { // recupero il valore selezionato, che è una stringa
-	         string iv = impiantoComboBox.SelectedValue.ToString();
-             DataView drs = new DataView(ds.dtTipologia, "Impianto = '" + iv.Replace("'", "''") + "'", "", DataViewRowState.CurrentRows);
+	         string idImpianto = impiantoComboBox.SelectedValue.ToString();
+             DataView tipologie = new DataView(ds.dtTipologia, "Impianto = '" + idImpianto.Replace("'", "''") + "'", "", DataViewRowState.CurrentRows);
 		     tipologieDataGridView.Columns[0].DataPropertyName = "Code";
 		     tipologieDataGridView.Columns[1].DataPropertyName = "Nome";
 		     tipologieDataGridView.Columns[2].DataPropertyName = "Descrizione";
 		     tipologieDataGridView.AutoGenerateColumns = false;
-		     tipologieDataGridView.DataSource = drs;
+		     tipologieDataGridView.DataSource = tipologie;
 	       } // end if sel != null
        }//.................................... annulla
         private void annullaButton_Click(object sender, EventArgs e)
