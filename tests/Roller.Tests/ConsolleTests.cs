@@ -358,6 +358,41 @@ namespace Roller.Tests
         }
 
         [Fact]
+        public void AnXpRecordOfUnknownDeviceIsFoundEditedAndProgrammed()
+        {
+            ListView elenco = null;
+            string[] trovato = null, programmato = null;
+            using (Modale m = new Modale().Poi<formCercaDatiRxXp>(f =>
+            {
+                Scegli(f.articoloComboBox, "0303");
+                Programma.Campo<RadioButton>(f, "radioButtonCercaPerNumeroSeriale").Checked = true;
+                Programma.Campo<NumericUpDown>(f, "numericUpDownCerca").Value = 1234567;
+                elenco = Programma.Campo<ListView>(f, "listViewRisRicerca");
+                Programma.Dopo(f, "okButton");
+            }).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
+            {
+                trovato = Riga(elenco.Items[0]);
+                SuRiga(f, "modificaButton");
+            }).Poi<formModificaNomeSc>(d =>
+            {
+                d.nomeTextBox.Text = "PORTA2";
+                d.numericUpDown1.Value = 5;
+                Programma.Campo<Button>(d, "okButton").PerformClick();
+            }).Poi<formCercaDatiRxXp>(f => SuRiga(f, "programmaButton")).Quando<formProgressivo>(Programma.Completata).Poi<formCercaDatiRxXp>(f =>
+            {
+                programmato = Riga(elenco.Items[0]);
+                f.Close();
+            }))
+            {
+                VoceArea("ricercadatixp");
+                Assert.Equal(0, m.MessaggiInattesi);
+            }
+            Assert.Equal(formMain.rm.GetString("0264"), trovato[4]);
+            Assert.Equal(formMain.rm.GetString("0201"), Programma.Esito);
+            Assert.Equal(new[] { "PORTA2", "5" }, new[] { programmato[0], programmato[3] });
+        }
+
+        [Fact]
         public void AKeypadUserIsFoundEditedProgrammedAndDeleted()
         {
             ListView elenco = null;

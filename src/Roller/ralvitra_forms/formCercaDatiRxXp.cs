@@ -1153,11 +1153,12 @@ namespace Roller.ralvitra_forms
 									if (drDeviceM.Length > 0)
 									{
 										// A Tag device with code 3 selects command type 27; any
-										// other code selects 14.
+										// other code, or a Tag with no dtDevice row, selects 14.
 										if ((byte)drDeviceM[0]["Code"] == 3)
 											formProgressivo._xpDatasFromCard[0].ComandType = 27;
 										else formProgressivo._xpDatasFromCard[0].ComandType = 14;
 									}
+									else formProgressivo._xpDatasFromCard[0].ComandType = 14;
 									formProgressivo._typeDevice = "DownloadXpDataFromCard";
 									if (frmProg.ShowDialog(this) == DialogResult.OK)
 									{
